@@ -17,9 +17,9 @@ namespace Tape
         {
             selectFace = faceList.SelectedIndex;
             tapeData.length = (float)this.lengthNumeric.Value;
-            // paintSelect values up to 2 mean one colour for the whole tape; anything higher shows
-            // the two-tone option.
-            if (tapeData.paintSelect <= 2)
+            // paintSelect values up to 3 (solid, gradient, pattern, photo) cover the whole tape;
+            // anything higher shows the two-tone option.
+            if (tapeData.paintSelect <= 3)
             {
                 allRadioButton.Checked = true;
                 twotoneRadioButton.Checked = false;

@@ -226,12 +226,10 @@ namespace Tape {
                     if (tapeData.underGradeType == 0 || tapeData.underGradeType == 2) {
                         var linearGradientBrush1 = new LinearGradientBrush(rectF4, color3, color4, int.Parse(angleLabel.Text));
                         var linearGradientBrush2 = new LinearGradientBrush(zero1, color3, color4, int.Parse(angleLabel.Text));
-                        var linearGradientBrush3 = new LinearGradientBrush(zero2, color3, color4, int.Parse(angleLabel.Text));
+                        // The second half runs back from color4 to color3, so the halves mirror.
+                        var linearGradientBrush3 = new LinearGradientBrush(zero2, color4, color3, int.Parse(angleLabel.Text));
 
-                        // This branch tests gradeType, the upper band's setting, to choose between
-                        // the split fill and the single fill. The guard above tests
-                        // underGradeType.
-                        if (tapeData.gradeType == 2) {
+                        if (tapeData.underGradeType == 2) {
                             graphics.FillRectangle(linearGradientBrush2, zero1);
                             graphics.FillRectangle(linearGradientBrush3, zero2);
                         } else {
@@ -680,9 +678,7 @@ namespace Tape {
                         }
                     }
 
-                    // This guard is true when underGradeType is 0 or when the upper gradeType is
-                    // 2. The split choice inside tests underGradeType.
-                    if (tapeData.underGradeType == 0 || tapeData.gradeType == 2) {
+                    if (tapeData.underGradeType == 0 || tapeData.underGradeType == 2) {
                         var linearGradientBrush1 = new LinearGradientBrush(rectF4, color3, color4, int.Parse(angleLabel.Text));
                         var linearGradientBrush2 = new LinearGradientBrush(rectF5, color3, color4, int.Parse(angleLabel.Text));
                         var linearGradientBrush3 = new LinearGradientBrush(rectF6, color4, color3, int.Parse(angleLabel.Text));
@@ -711,13 +707,13 @@ namespace Tape {
                         graphicsPath.Dispose();
                     }
 
-                    // The pattern in this case uses the lower size and rotation but is drawn on
-                    // the upper band, rectF3. The lower band keeps the gradient.
+                    // The upper pattern is tiled on the upper band, rectF3, at pattSize and
+                    // pattRotate. The lower band keeps the gradient.
                     textureBrush1 = new TextureBrush(patternImgBox.BackgroundImage, WrapMode.Tile) {
-                        Transform = new Matrix(tapeData.underPattSize, 0f, 0f, tapeData.underPattSize, 0f, 0f)
+                        Transform = new Matrix(tapeData.pattSize, 0f, 0f, tapeData.pattSize, 0f, 0f)
                     };
 
-                    textureBrush1.RotateTransform(tapeData.underPattRotate);
+                    textureBrush1.RotateTransform(tapeData.pattRotate);
                     graphics.FillRectangle(textureBrush1, rectF3);
                     break;
                 case 12:

@@ -409,37 +409,37 @@ namespace Tape
             // 0.
             switch (pattSize)
             {
-                case 0.4f:
+                case 0.2f:
                     level = 0;
                     break;
-                case 0.5f:
+                case 0.25f:
                     level = 1;
                     break;
-                case 0.6f:
+                case 0.3f:
                     level = 2;
                     break;
-                case 0.7f:
+                case 0.35f:
                     level = 3;
                     break;
-                case 0.8f:
+                case 0.4f:
                     level = 4;
                     break;
-                case 0.9f:
+                case 0.45f:
                     level = 5;
                     break;
-                case 1.0f:
+                case 0.5f:
                     level = 6;
                     break;
-                case 1.1f:
+                case 0.55f:
                     level = 7;
                     break;
-                case 1.2f:
+                case 0.6f:
                     level = 8;
                     break;
-                case 1.3f:
+                case 0.65f:
                     level = 9;
                     break;
-                case 1.4f:
+                case 0.7f:
                     level = 10;
                     break;
             }

@@ -21,10 +21,6 @@ namespace Tape
             // The same check applies to the under layer through underPatternEnabled.
             if (OVSelect && !tapeData.underPatternEnabled)
                 return;
-            // RD starts at -1 and becomes 1 only for a positive rotation. The product written to
-            // rotateUpDown is therefore the magnitude of the stored angle, and the sign is not
-            // passed on to the control.
-            int RD = -1;
             int pn = 0;
             // pn is not range-checked. A value outside 0 to 81 matches no case and falls through
             // the switch.
@@ -36,26 +32,14 @@ namespace Tape
             {
                 pn = tapeData.underPatternNo;
             }
-            if (!OVSelect && tapeData.pattRotate > 0)
-            {
-                RD = 1;
-            }
-            if (OVSelect && tapeData.underPattRotate > 0)
-            {
-                RD = 1;
-            }
             if (!OVSelect)
             {
-                // Worked numbers: a pattRotate of -90 leaves RD at -1 and writes 90. A pattRotate
-                // of 15 sets RD to 1 and writes 15. A pattRotate of 0 writes 0. The value is zero
-                // or positive in every case.
-                rotateUpDown.Value = (decimal)tapeData.pattRotate * RD;
+                // The control shows the stored angle negated, as every other writer does.
+                rotateUpDown.Value = (decimal)tapeData.pattRotate * -1;
             }
             else
             {
-                // The under layer follows the same rule with underPattRotate, so a stored -45
-                // appears as 45.
-                rotateUpDown.Value = (decimal)tapeData.underPattRotate * RD;
+                rotateUpDown.Value = (decimal)tapeData.underPattRotate * -1;
             }
             // bmp matches the current size of patternImgBox. A Width or Height of 0 makes the
             // Bitmap constructor throw ArgumentException before any case runs.
@@ -393,9 +377,9 @@ namespace Tape
                     this.patternImgBox.BackgroundImage = bmp;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
-                    // Column 5 runs from row 0 to 17 and column 17 from row 12 to 23, so the two
+                    // Column 5 runs from row 0 to 11 and column 17 from row 12 to 23, so the two
                     // dashes sit half a tile apart horizontally.
-                    g.DrawLine(Pn1, 5, 0, 5, 17);
+                    g.DrawLine(Pn1, 5, 0, 5, 11);
                     g.DrawLine(Pn1, 17, 12, 17, 23);
                     break;
                 case 21:
@@ -761,10 +745,10 @@ namespace Tape
                     g.FillRectangle(br1, 8, 8, 8, 8);
                     break;
                 case 42:
-                    // The tile is 12x22. The trapezoid sits in the upper half. The two triangles
+                    // The tile is 12x24. The trapezoid sits in the upper half. The two triangles
                     // at x = 0 and x = 11 join across the left/right seam, because column 11
                     // borders the next tile's column 0.
-                    bmp = new Bitmap(6 * 2, 11 * 2);
+                    bmp = new Bitmap(6 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
                     this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);

@@ -333,15 +333,12 @@ namespace Tape
 				{
 					if(System.IO.File.Exists(picOpenFileDialog.FileName))
 					{
-						// These are the dimensions of the image shown before the load, not of the
-						// new file. The length derived below therefore comes from the previous
-						// picture's aspect ratio.
-						int workWidth  = this.pictureImgBox.Image.Width;
-						int workHeight = this.pictureImgBox.Image.Height;
-								
 						this.pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
 						this.tapeData.PicFileName = this.picOpenFileDialog.FileName;
 						this.pictureImgBox.Image = new Bitmap(this.tapeData.PicFileName);
+						// The length below follows the aspect ratio of the picture just loaded.
+						int workWidth  = this.pictureImgBox.Image.Width;
+						int workHeight = this.pictureImgBox.Image.Height;
 						this.orijinalPictureBox.Image = new Bitmap(this.tapeData.PicFileName);
 						this.tapeData.PicEnabled = true;
 
@@ -585,10 +582,11 @@ namespace Tape
 		private void StrRightMoveButton_Click(object sender, System.EventArgs e)
 		{
 			this.tapeData.StrPointF.X += 0.5f;
-			// The right move is rejected when the text would reach the tape length. X has already
-			// been incremented, however, so the rejected step stays in StrPointF.
+			// The right move is rejected when the text would reach the tape length, and the step
+			// is taken back.
 			if((this.tapeData.StrPointF.X + this.tapeData.StrSize.Width) >= this.tapeData.length)
 			{
+				this.tapeData.StrPointF.X -= 0.5f;
 			}
 			else
 			{
@@ -602,10 +600,11 @@ namespace Tape
 		private void StrDownMovrButton_Click(object sender, System.EventArgs e)
 		{
 			this.tapeData.StrPointF.Y += 0.5f;
-			// The down move has the same edge check against the width, and Y also keeps the
-			// rejected step.
+			// The down move has the same edge check against the width, and a rejected step is
+			// taken back too.
 			if((this.tapeData.StrPointF.Y + this.tapeData.StrSize.Height) >= this.tapeData.width)
 			{
+				this.tapeData.StrPointF.Y -= 0.5f;
 			}
 			else
 			{

@@ -268,9 +268,9 @@ namespace Tape
             overColorPanel.BackColor = productColor;
 
             //色入替のkeyに変換
-            tapeData.allFaceColorPanel_R = overColorPanel.BackColor.R;
-            tapeData.allFaceColorPanel_G = overColorPanel.BackColor.G;
-            tapeData.allFaceColorPanel_B = overColorPanel.BackColor.B;
+            tapeData.overFaceColorPanel_R = overColorPanel.BackColor.R;
+            tapeData.overFaceColorPanel_G = overColorPanel.BackColor.G;
+            tapeData.overFaceColorPanel_B = overColorPanel.BackColor.B;
             tapeData.underFaceColorPanel_R = underColorPanel.BackColor.R;
             tapeData.underFaceColorPanel_G = underColorPanel.BackColor.G;
             tapeData.underFaceColorPanel_B = underColorPanel.BackColor.B;

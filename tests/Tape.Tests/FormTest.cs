@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -15,6 +17,7 @@ namespace Tape.Tests
 	public abstract class FormTest : IDisposable
 	{
 		protected readonly Form1 form;
+		readonly List<Timer> timers = new List<Timer>();
 
 		protected FormTest()
 		{
@@ -25,6 +28,7 @@ namespace Tape.Tests
 
 		public void Dispose()
 		{
+			timers.ForEach(t => t.Dispose());
 			if (!form.IsDisposed)
 			{
 				Set("doNotSave", false);
@@ -42,16 +46,10 @@ namespace Tape.Tests
 		static FieldInfo Field(string name) =>
 			typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 
-		protected object Call(string name, params object[] args) =>
-			typeof(Form1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-				.Invoke(form, args);
-
 		/// <summary>Raises a control's event the way a user action does, through its protected OnXxx.</summary>
-		protected static void Raise(object control, string onMethod, EventArgs e)
-		{
-			control.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public,
+		protected static void Raise(object control, string onMethod, EventArgs e) =>
+			control.GetType().GetMethod(onMethod, BindingFlags.Instance | BindingFlags.NonPublic,
 				null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-		}
 
 		protected void Click(string control) => Raise(Get<Control>(control), "OnClick", EventArgs.Empty);
 
@@ -60,26 +58,82 @@ namespace Tape.Tests
 
 		protected void Menu(string item) => Get<ToolStripMenuItem>(item).PerformClick();
 
+		protected void Face(int index) => Get<ListBox>("faceList").SelectedIndex = index;
+
+		protected void Remake() => Click("remakeButton");
+
+		/// <summary>Clicks pattern index of list 1, 2 or 3 on the pattern tab.</summary>
+		protected void SelectPattern(int list, int index)
+		{
+			Get<TabControl>("tabControl").SelectedIndex = 1;
+			Get<TabControl>("tabControl2").SelectedIndex = list - 1;
+			Application.DoEvents();
+			ListView listView = Get<ListView>("patternListBox" + list);
+			listView.Items[index].Selected = true;
+			Raise(listView, "OnClick", EventArgs.Empty);
+		}
+
+		/// <summary>Clicks the sheet at pixel row y, which stamps the strip there.</summary>
+		protected void Stamp(int y) => Mouse("DrawShowBox", "OnMouseDown", 300, y);
+
+		protected Bitmap Sheet => (Bitmap)Get<PictureBox>("DrawShowBox").Image;
+
+		protected Bitmap Piece => (Bitmap)Get<PictureBox>("workPictureBox").Image;
+
 		/// <summary>
 		/// Answers the next modal dialog: a timer, started before the call, ticks inside the modal
-		/// loop and hands the newest open form to answer.
+		/// loop and hands the dialog's form to answer.
 		/// </summary>
-		protected static void Answer(Action<Form> answer)
+		protected void Answer(Action<Form> answer)
 		{
-			Timer timer = new Timer { Interval = 200 };
-			Form before = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+			Timer timer = new Timer { Interval = 100 };
+			timers.Add(timer);
+			List<Form> shown = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
 			timer.Tick += (s, e) =>
 			{
-				Form top = Application.OpenForms[Application.OpenForms.Count - 1];
-				if (top == before || !top.Visible)
+				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !shown.Contains(f));
+				if (dialog == null)
 					return;
 				timer.Stop();
-				timer.Dispose();
-				answer(top);
+				answer(dialog);
 			};
 			timer.Start();
 		}
 
-		protected static Color Pixel(Image image, int x, int y) => ((Bitmap)image).GetPixel(x, y);
+		/// <summary>Picks a colour in the colour dialog that the named button opens.</summary>
+		protected void PickColor(string button, Color color)
+		{
+			Answer(f => { Get<ColorDialog>("colorDialog").Color = color; f.DialogResult = DialogResult.OK; });
+			Click(button);
+		}
+
+		/// <summary>Types a file name into the next open or save dialog and presses its OK button.</summary>
+		protected void AnswerFile(string path) => Answer(f =>
+		{
+			foreach (Control c in f.Controls)
+				if (c is ComboBox box && box.DropDownStyle == ComboBoxStyle.DropDown)
+					box.Text = path;
+			((Button)f.AcceptButton).PerformClick();
+		});
+
+		/// <summary>Answers the next message box and keeps its caption.</summary>
+		protected string boxCaption;
+
+		protected void AnswerBox(DialogResult result) =>
+			Answer(f => { boxCaption = f.Text; f.DialogResult = result; });
+
+		protected static int Argb(Image image, int x, int y) => ((Bitmap)image).GetPixel(x, y).ToArgb();
+
+		protected static string TempPng(int width, int height, Color color)
+		{
+			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".png");
+			using (Bitmap bmp = new Bitmap(width, height))
+			using (Graphics g = Graphics.FromImage(bmp))
+			{
+				g.Clear(color);
+				bmp.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+			}
+			return path;
+		}
 	}
 }
