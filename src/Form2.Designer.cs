@@ -153,6 +153,8 @@ namespace Tape
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "印刷プレビュー";
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form2_FormClosed);
+			this.Load += new System.EventHandler(this.Form2_Load);
 			((System.ComponentModel.ISupportInitialize)(this.copiesNumericUpDown)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
