@@ -482,5 +482,17 @@ namespace Tape.Tests
 			Assert.False(secondStayed);
 			Assert.True(form.Visible);
 		}
+
+		[Fact]
+		public void MovePanels_TheTitleLabelsTakeTheMouseWithoutFailing()
+		{
+			Point toolPanel = Get<Panel>("toolPanel").Location;
+
+			Mouse("moveLabel", "OnMouseDown", 5, 5);
+			Mouse("movePLabel", "OnMouseDown", 5, 5);
+
+			// The user32 stand-in does nothing, so the panel stays in place.
+			Assert.Equal(toolPanel, Get<Panel>("toolPanel").Location);
+		}
 	}
 }
