@@ -2001,8 +2001,7 @@ namespace Tape
 			// 
 			// Form1
 			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.ClientSize = new System.Drawing.Size(1500, 900);
 			this.Controls.Add(this.editPanel);
 			this.Controls.Add(this.scrollPanel);
