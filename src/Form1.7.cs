@@ -909,8 +909,9 @@ namespace Tape
 
 			// When the source and target colours are equal the fill would never change a pixel.
 			// Because pixels are checked by colour, the loop would keep re-pushing neighbours and
-			// never terminate, so it returns here.
-			if(fromColor == toColor) return;
+			// never terminate, so it returns here. The values are compared, since a named colour
+			// such as Color.Black is not == to the same colour read from the bitmap.
+			if(fromColor.ToArgb() == toColor.ToArgb()) return;
 
 			Stack stackPoint = new Stack();
 			stackPoint.Push(startPoint4Int);
