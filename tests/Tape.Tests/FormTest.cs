@@ -108,13 +108,15 @@ namespace Tape.Tests
 		}
 
 		/// <summary>Types a file name into the next open or save dialog and presses its OK button.</summary>
-		protected void AnswerFile(string path) => Answer(f =>
+		protected void AnswerFile(string path) => Answer(f => TypeFileName(f, path));
+
+		protected static void TypeFileName(Form dialog, string path)
 		{
-			foreach (Control c in f.Controls)
+			foreach (Control c in dialog.Controls)
 				if (c is ComboBox box && box.DropDownStyle == ComboBoxStyle.DropDown)
 					box.Text = path;
-			((Button)f.AcceptButton).PerformClick();
-		});
+			((Button)dialog.AcceptButton).PerformClick();
+		}
 
 		/// <summary>Answers the next message box and keeps its caption.</summary>
 		protected string boxCaption;
