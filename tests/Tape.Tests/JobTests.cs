@@ -387,16 +387,16 @@ namespace Tape.Tests
 
 			Menu("印刷ToolStripMenuItem");
 
-			string pdf = null;
-			for (int i = 0; i < 60 && pdf == null; i++)
+			// The CUPS-PDF printer writes the page as a PDF; the stamped sheet is an image in it.
+			bool printed = false;
+			for (int i = 0; i < 60 && !printed; i++)
 			{
 				Thread.Sleep(500);
-				pdf = Directory.GetFiles("/var/spool/cups-pdf", "*.pdf", SearchOption.AllDirectories)
-					.FirstOrDefault(p => File.GetLastWriteTime(p) > start && new FileInfo(p).Length > 0);
+				printed = Directory.GetFiles("/var/spool/cups-pdf", "*.pdf", SearchOption.AllDirectories)
+					.Where(p => File.GetLastWriteTime(p) > start)
+					.Any(p => File.ReadAllText(p, System.Text.Encoding.GetEncoding(28591)).Contains("/Image"));
 			}
-			Assert.NotNull(pdf);
-			Thread.Sleep(500);
-			Assert.Contains("/Image", File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(28591)));
+			Assert.True(printed);
 		}
 
 		[Fact]
