@@ -111,6 +111,10 @@ namespace Tape.Tests
 			Click("C1C2ChengeButton");
 			Assert.Equal(255, Data.gradeColor1Panel_B);
 			Assert.Equal(255, Data.gradeColor2Panel_R);
+
+			Get<RadioButton>("overRadioButton").PerformClick();
+			Assert.Equal(0, Data.gradeType);
+			Assert.True(Get<Panel>("roundSelectPanel").Visible);
 		}
 
 		[Fact]
@@ -182,6 +186,8 @@ namespace Tape.Tests
 			Assert.Equal(new Size(100, 400), Get<PictureBox>("pictureImgBox").Image.Size);
 			Remake();
 			Assert.Equal(3.75f, Data.length);
+			Click("picRegularButton");
+			Assert.Equal(new Size(400, 100), Get<PictureBox>("pictureImgBox").Image.Size);
 		}
 
 		[Fact]
@@ -193,6 +199,9 @@ namespace Tape.Tests
 			Assert.False(Data.StrEnabled);
 
 			Get<TextBox>("textBox").Text = "AB";
+			Answer(f => { Get<FontDialog>("fontDialog").Font = new Font(FontFamily.GenericSansSerif, 6); f.DialogResult = DialogResult.OK; });
+			Click("fontSetButton");
+			Assert.Equal(6, Data.StrFont.Size);
 			Click("strCheck");
 			Click("frameCheck");
 			Click("shadowCheck");
