@@ -15,6 +15,14 @@ namespace Tape.Tests
 	public class JobTests : FormTest
 	{
 		static bool Reddish(Color c) => c.R > 200 && c.B < 80;
+
+		/// <summary>A red piece, stamped on the sheet at pixel row y.</summary>
+		void StampRedStrip(int y)
+		{
+			PickColor("allColorButton", Color.Red);
+			Remake();
+			Stamp(y);
+		}
 		static bool Bluish(Color c) => c.B > 200 && c.R < 80;
 
 		[Fact]
@@ -276,10 +284,7 @@ namespace Tape.Tests
 		[Fact]
 		public void Stamp_DrawsTheStripAtTheClickedHeightAndTheGuideFollows()
 		{
-			PickColor("allColorButton", Color.Red);
-			Remake();
-
-			Stamp(200);
+			StampRedStrip(200);
 
 			Assert.Equal(Color.Red.ToArgb(), Argb(Sheet, 100, 220));
 			Assert.Equal(Color.Red.ToArgb(), Argb(Sheet, 1100, 220));
@@ -296,9 +301,7 @@ namespace Tape.Tests
 		[Fact]
 		public void UndoStamp_RestoresTheSheetBeforeTheLastStamp()
 		{
-			PickColor("allColorButton", Color.Red);
-			Remake();
-			Stamp(100);
+			StampRedStrip(100);
 			Stamp(600);
 
 			Menu("undoToolStripMenuItem");
@@ -338,9 +341,7 @@ namespace Tape.Tests
 		[Fact]
 		public void Save_WritesTheSheetAsPng()
 		{
-			PickColor("allColorButton", Color.Red);
-			Remake();
-			Stamp(200);
+			StampRedStrip(200);
 			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
 			AnswerFile(path);
 
@@ -388,9 +389,7 @@ namespace Tape.Tests
 		[Fact]
 		public void Print_SendsTheSheetToThePrinter()
 		{
-			PickColor("allColorButton", Color.Red);
-			Remake();
-			Stamp(200);
+			StampRedStrip(200);
 			DateTime start = DateTime.Now.AddSeconds(-1);
 			Answer(dialog => dialog.DialogResult = DialogResult.OK);
 
@@ -411,9 +410,7 @@ namespace Tape.Tests
 		[Fact]
 		public void CloseWithUnsavedSheet_AsksAndYesSaves()
 		{
-			PickColor("allColorButton", Color.Red);
-			Remake();
-			Stamp(200);
+			StampRedStrip(200);
 			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
 			Answer(box =>
 			{
