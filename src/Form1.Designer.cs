@@ -262,27 +262,17 @@ namespace Tape
 			((System.ComponentModel.ISupportInitialize)(this.widthNumeric)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.lengthNumeric)).BeginInit();
 			this.groupBox1.SuspendLayout();
-			this.lineColorPanel.SuspendLayout();
 			this.tabControl.SuspendLayout();
 			this.colorTabPage.SuspendLayout();
 			this.colorGroupBox.SuspendLayout();
-			this.allColorPanel.SuspendLayout();
-			this.overColorPanel.SuspendLayout();
-			this.underColorPanel.SuspendLayout();
 			this.groupBox6.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.gradetionPictureBox)).BeginInit();
-			this.roundSelectPanel.SuspendLayout();
-			this.posSelectPanel.SuspendLayout();
-			this.gradetionColor1Panel.SuspendLayout();
-			this.gradetionColor2Panel.SuspendLayout();
 			this.patTabPage.SuspendLayout();
 			this.tabControl2.SuspendLayout();
 			this.tabPage4.SuspendLayout();
 			this.tabPage5.SuspendLayout();
 			this.tabPage6.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.patternImgBox)).BeginInit();
-			this.patternColor1Panel.SuspendLayout();
-			this.patternColor2Panel.SuspendLayout();
 			this.panel7.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.barPictureBox)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.rotateUpDown)).BeginInit();
@@ -291,11 +281,8 @@ namespace Tape
 			this.groupBox2.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.ArrowPicImg)).BeginInit();
 			this.strInTabPage.SuspendLayout();
-			this.strColorPanel.SuspendLayout();
 			this.groupBox9.SuspendLayout();
-			this.frameColorPanel.SuspendLayout();
 			this.groupBox5.SuspendLayout();
-			this.shadowColorPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.shadowNumeric)).BeginInit();
 			this.groupBox3.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.strPictureBox)).BeginInit();
@@ -313,7 +300,6 @@ namespace Tape
 			this.editPatPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.editPictureBox)).BeginInit();
 			this.panel1.SuspendLayout();
-			this.paintColorPanel.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// menuStrip1
@@ -2022,20 +2008,12 @@ namespace Tape
 			((System.ComponentModel.ISupportInitialize)(this.lengthNumeric)).EndInit();
 			this.groupBox1.ResumeLayout(false);
 			this.groupBox1.PerformLayout();
-			this.lineColorPanel.ResumeLayout(false);
 			this.tabControl.ResumeLayout(false);
 			this.colorTabPage.ResumeLayout(false);
 			this.colorGroupBox.ResumeLayout(false);
-			this.allColorPanel.ResumeLayout(false);
-			this.overColorPanel.ResumeLayout(false);
-			this.underColorPanel.ResumeLayout(false);
 			this.groupBox6.ResumeLayout(false);
 			this.groupBox6.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.gradetionPictureBox)).EndInit();
-			this.roundSelectPanel.ResumeLayout(false);
-			this.posSelectPanel.ResumeLayout(false);
-			this.gradetionColor1Panel.ResumeLayout(false);
-			this.gradetionColor2Panel.ResumeLayout(false);
 			this.patTabPage.ResumeLayout(false);
 			this.patTabPage.PerformLayout();
 			this.tabControl2.ResumeLayout(false);
@@ -2043,8 +2021,6 @@ namespace Tape
 			this.tabPage5.ResumeLayout(false);
 			this.tabPage6.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.patternImgBox)).EndInit();
-			this.patternColor1Panel.ResumeLayout(false);
-			this.patternColor2Panel.ResumeLayout(false);
 			this.panel7.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.barPictureBox)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.rotateUpDown)).EndInit();
@@ -2055,12 +2031,9 @@ namespace Tape
 			this.groupBox2.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.ArrowPicImg)).EndInit();
 			this.strInTabPage.ResumeLayout(false);
-			this.strColorPanel.ResumeLayout(false);
 			this.groupBox9.ResumeLayout(false);
-			this.frameColorPanel.ResumeLayout(false);
 			this.groupBox5.ResumeLayout(false);
 			this.groupBox5.PerformLayout();
-			this.shadowColorPanel.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.shadowNumeric)).EndInit();
 			this.groupBox3.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.strPictureBox)).EndInit();
@@ -2080,7 +2053,6 @@ namespace Tape
 			this.editPatPanel.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.editPictureBox)).EndInit();
 			this.panel1.ResumeLayout(false);
-			this.paintColorPanel.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 
