@@ -62,22 +62,25 @@ namespace Tape
             selectFace = faceList.SelectedIndex;
             switch (selectFace)
             {
-                // ResetCheck clears paintEnabled, gradeEnabled and patternEnabled. Once one branch
-                // here fires, the later flag tests read false, so only the first enabled style
-                // (paint, then gradation, then pattern) is applied.
+                // ResetCheck clears paintEnabled, gradeEnabled and patternEnabled, and the branch
+                // that fires sets its own flag again. The later flag tests read false, so only the
+                // first enabled style (paint, then gradation, then pattern) is applied. Back from
+                // two-tone no whole-face flag is left, and plain paint is taken.
                 case 0:
                     //全て
-                    if (tapeData.paintEnabled && allRadioButton.Checked)
+                    if ((tapeData.paintEnabled || tapeData.paintSelect > 3 && !tapeData.gradeEnabled && !tapeData.patternEnabled) && allRadioButton.Checked)
                     {
                         tapeData.paintSelect = 0;
                         ResetCheck();
                         paintCheck.Checked = true;
+                        tapeData.paintEnabled = true;
                     }
                     if (tapeData.gradeEnabled && allRadioButton.Checked)
                     {
                         tapeData.paintSelect = 1;
                         ResetCheck();
                         gradeCheck.Checked = true;
+                        tapeData.gradeEnabled = true;
                         InitializeGradetion();
                     }
                     if (tapeData.patternEnabled && allRadioButton.Checked)
@@ -85,6 +88,7 @@ namespace Tape
                         tapeData.paintSelect = 2;
                         ResetCheck();
                         pattCheck.Checked = true;
+                        tapeData.patternEnabled = true;
                     }
                     // The picture branch is not tied to allRadioButton. It clears the style check
                     // boxes even after one of the branches above set them.
@@ -92,6 +96,7 @@ namespace Tape
                     {
                         ResetCheck();
                         picRadioButton.Checked = true;
+                        tapeData.PicEnabled = true;
                     }
                     break;
                 // For two-tone faces paintSelect = 4 + 3 × upper + lower, counting paint 0,
