@@ -397,8 +397,12 @@ namespace Tape
             //表示設定
             PaintSelectSet();
             // This runs after PaintSelectSet, so the pattern refresh sees the new paintSelect and
-            // enabled flags.
+            // enabled flags. The tile is kept where 再作成 reads it for this face.
             PatChenge();
+            if (selectFace <= 1)
+                backupPattBox.Image = patternImgBox.BackgroundImage;
+            else
+                backupPattBox.BackgroundImage = patternImgBox.BackgroundImage;
         }
 
         /// <summary>

@@ -15,8 +15,9 @@ namespace Tape
         public void PatChenge()
         {
             // Returns before any control is touched when the current layer's pattern is switched
-            // off. rotateUpDown, both boxes and the backup keep what they showed before.
-            if (!OVSelect && !tapeData.patternEnabled)
+            // off: for OVSelect false both the whole face's and the upper band's. rotateUpDown,
+            // both boxes and the backup keep what they showed before.
+            if (!OVSelect && !tapeData.patternEnabled && !tapeData.overPattEnabled)
                 return;
             // The same check applies to the under layer through underPatternEnabled.
             if (OVSelect && !tapeData.underPatternEnabled)

@@ -472,7 +472,7 @@ namespace Tape
                         tapeData.underPatternColor1Panel_B);
                 }
             }
-
+            PatChenge();
         }
 
         protected override void Dispose(bool disposing)

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,6 +8,69 @@ namespace Tape.Tests
 	/// <summary>The pattern check box and 一面（全体）: settings that never reached the piece (issue 9).</summary>
 	public class PatternSlipTests : FormTest
 	{
+		Image Tile => Get<PictureBox>("patternImgBox").BackgroundImage;
+
+		PictureBox Backup => Get<PictureBox>("backupPattBox");
+
+		static int[] Pixels(Image image)
+		{
+			Bitmap bmp = (Bitmap)image;
+			return Enumerable.Range(0, bmp.Width * bmp.Height)
+				.Select(i => bmp.GetPixel(i % bmp.Width, i / bmp.Width).ToArgb()).ToArray();
+		}
+
+		/// <summary>How many colours a column of the piece holds, from the top down to row bottom.</summary>
+		int ColoursDownTo(int bottom) =>
+			Enumerable.Range(0, bottom).Select(y => Piece.GetPixel(Piece.Width / 2, y)).Distinct().Count();
+
+		[Fact]
+		public void PatternCheck_AloneGivesTheTileThatRemakeTiles()
+		{
+			Click("pattCheck");
+			Remake();
+			Assert.Equal(2, Data.paintSelect);
+			Assert.Same(Tile, Backup.Image);
+			Assert.True(ColoursDownTo(Piece.Height) > 1);
+
+			Get<RadioButton>("twotoneRadioButton").PerformClick();
+			Click("pattCheck");
+			Remake();
+			Assert.Equal(10, Data.paintSelect);
+			Assert.True(ColoursDownTo(Piece.Height / 2) > 1);
+		}
+
+		[Fact]
+		public void PatternControls_RedrawTheTileAfterTheCheckBox()
+		{
+			Click("pattCheck");
+			PickColor("patternColor1SetButton", Color.Red);
+			Assert.Equal(Color.Red.ToArgb(), Argb(Tile, 0, 0));
+
+			Click("FBChengeButton");
+			Assert.Equal(Color.Black.ToArgb(), Argb(Tile, 0, 0));
+			Assert.Equal(Color.Red.ToArgb(), Argb(Tile, 0, 1));
+
+			Click("transCheckBox");
+			Assert.Equal(0, ((Bitmap)Tile).GetPixel(0, 0).A);
+		}
+
+		[Fact]
+		public void LowerPatternCheck_KeepsTheLowerTileForTheLowerBand()
+		{
+			Click("pattCheck");
+			int[] pattern0 = Pixels(Tile);
+			Get<RadioButton>("twotoneRadioButton").PerformClick();
+			Click("pattCheck");
+			SelectPattern(1, 1);
+
+			Face(2);
+			Click("pattCheck");
+
+			Assert.Equal(12, Data.paintSelect);
+			Assert.Equal(pattern0, Pixels(Backup.BackgroundImage));
+			Assert.NotEqual(pattern0, Pixels(Backup.Image));
+		}
+
 		[Fact]
 		public void WholeTape_CanBeChosenAgainAfterTwoTone()
 		{
