@@ -250,6 +250,15 @@ namespace Tape
                 RoundSelectDraw(num2);
                 this.hScrollBar.Value = 0;
             }
+            // Faces 0 and 1 share gradeAngle; face 2 has its own, as with the dial.
+            if (!(selectFace > 1))
+            {
+                tapeData.gradeAngle = num2;
+            }
+            else
+            {
+                tapeData.underGradeAngle = num2;
+            }
             InitializeGradetion();
         }
 
@@ -658,16 +667,18 @@ namespace Tape
                 if (!(selectFace > 1))
                 {
                     tapeData.gradeType = 1;
+                    tapeData.gradePost = 0;
                 }
                 else
                 {
                     tapeData.underGradeType = 1;
+                    tapeData.underGradePost = 0;
                 }
 
                 this.roundSelectPanel.Visible = false;
                 this.posSelectPanel.Visible = true;
-                InitializeGradetion();
                 GridSelectPosDraw(0);
+                InitializeGradetion();
             }
         }
 
@@ -681,16 +692,18 @@ namespace Tape
                 if (!(selectFace > 1))
                 {
                     tapeData.gradeType = 0;
+                    tapeData.gradeAngle = 0;
                 }
                 else
                 {
                     tapeData.underGradeType = 0;
+                    tapeData.underGradeAngle = 0;
                 }
 
                 this.roundSelectPanel.Visible = true;
                 this.posSelectPanel.Visible = false;
-                InitializeGradetion();
                 RoundSelectDraw(0);
+                InitializeGradetion();
             }
         }
 
@@ -704,16 +717,18 @@ namespace Tape
                 if (!(selectFace > 1))
                 {
                     tapeData.gradeType = 2;
+                    tapeData.gradeAngle = 0;
                 }
                 else
                 {
                     tapeData.underGradeType = 2;
+                    tapeData.underGradeAngle = 0;
                 }
 
                 this.roundSelectPanel.Visible = true;
                 this.posSelectPanel.Visible = false;
-                InitializeGradetion();
                 RoundSelectDraw(0);
+                InitializeGradetion();
             }
         }
     }

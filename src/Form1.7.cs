@@ -85,7 +85,6 @@ namespace Tape
 			}
 
 			this.InitializeGradetion();
-			this.GridSelectPosDraw(0);
 		}
 
 

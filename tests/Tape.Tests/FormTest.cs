@@ -126,6 +126,13 @@ namespace Tape.Tests
 
 		protected static int Argb(Image image, int x, int y) => ((Bitmap)image).GetPixel(x, y).ToArgb();
 
+		protected static int[] Pixels(Image image)
+		{
+			Bitmap bmp = (Bitmap)image;
+			return Enumerable.Range(0, bmp.Width * bmp.Height)
+				.Select(i => bmp.GetPixel(i % bmp.Width, i / bmp.Width).ToArgb()).ToArray();
+		}
+
 		protected static string TempPng(int width, int height, Color color)
 		{
 			string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".png");

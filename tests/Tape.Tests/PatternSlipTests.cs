@@ -12,13 +12,6 @@ namespace Tape.Tests
 
 		PictureBox Backup => Get<PictureBox>("backupPattBox");
 
-		static int[] Pixels(Image image)
-		{
-			Bitmap bmp = (Bitmap)image;
-			return Enumerable.Range(0, bmp.Width * bmp.Height)
-				.Select(i => bmp.GetPixel(i % bmp.Width, i / bmp.Width).ToArgb()).ToArray();
-		}
-
 		/// <summary>How many colours a column of the piece holds, from the top down to row bottom.</summary>
 		int ColoursDownTo(int bottom) =>
 			Enumerable.Range(0, bottom).Select(y => Piece.GetPixel(Piece.Width / 2, y)).Distinct().Count();

@@ -1,0 +1,47 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tape.Tests
+{
+	/// <summary>Gradient angle, text on the stamp, photo turn and edit undo: values that did not reach the result (issue 10).</summary>
+	public class ValueSlipTests : FormTest
+	{
+		Label AngleLabel => Get<Label>("angleLabel");
+
+		Image Preview => Get<PictureBox>("gradetionPictureBox").Image;
+
+		[Fact]
+		public void ScrolledAngle_IsKeptWhenTheFaceListIsClicked()
+		{
+			Click("gradeCheck");
+			Get<HScrollBar>("hScrollBar").Value = 6;
+
+			Face(1);
+
+			Assert.Equal(90, Data.gradeAngle);
+			Assert.Equal("90", AngleLabel.Text);
+		}
+
+		[Fact]
+		public void GradientTypeAndSwap_LeavePreviewDialAndDataInStep()
+		{
+			Click("gradeCheck");
+			Get<HScrollBar>("hScrollBar").Value = 7;
+			Get<RadioButton>("symetoryRadioButton").PerformClick();
+			int[] preview = Pixels(Preview);
+			Click("C1C2ChengeButton");
+			Click("C1C2ChengeButton");
+			Assert.Equal(preview, Pixels(Preview));
+			Assert.Equal("0", AngleLabel.Text);
+			Assert.Equal(0, Data.gradeAngle);
+
+			Get<RadioButton>("centerRadioButton").PerformClick();
+			Mouse("posSelectPanel", "OnMouseClick", 2, 2);
+			Click("C1C2ChengeButton");
+			Assert.Equal("1", Get<Label>("gradetionPosLabel").Text);
+			Assert.Equal(1, Data.gradePost);
+		}
+	}
+}
