@@ -321,8 +321,13 @@ namespace Tape {
                     break;
             }
             // Lettering is tiled after the face paint so that it lands on top, with the same 0.5
-            // mm overlap and trimming.
+            // mm overlap and trimming. The face cases may have replaced the image, so the text
+            // is drawn with a fresh Graphics onto the bitmap that is shown.
             if (tapeData.StrEnabled == true) {
+                dest.Dispose();
+                dest = Graphics.FromImage(this.DrawShowBox.Image);
+                dest.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
+                dest.PageScale = 1.0f;
                 Bitmap tmp = new Bitmap(this.strPictureBox.Image);
                 tmp.SetResolution(100.0f, 100.0f);
                 for (float x = 5.0f; x < this.tapeSizeF.Width; x += tapeData.length - 0.5f) {     // テープ幅0.5mmづつオーバーラップ

@@ -243,7 +243,7 @@ namespace Tape
 
         /// <summary>
         /// Clears all style check boxes and the whole-face enabled flags. The upper and lower layer
-        /// flags are left as they are.
+        /// flags, and the text box with StrEnabled, are left as they are.
         /// </summary>
         private void ResetCheck()
         {
@@ -260,7 +260,6 @@ namespace Tape
                 lineWork = false;
                 lineButton.BackColor = Color.White;
             }
-            strCheck.Checked = false;
             tapeData.paintEnabled = false;
             tapeData.gradeEnabled = false;
             tapeData.patternEnabled = false;

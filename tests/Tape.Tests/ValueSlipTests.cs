@@ -43,5 +43,33 @@ namespace Tape.Tests
 			Assert.Equal("1", Get<Label>("gradetionPosLabel").Text);
 			Assert.Equal(1, Data.gradePost);
 		}
+
+		[Fact]
+		public void MovedText_IsStampedOnTheStrip()
+		{
+			Get<TextBox>("textBox").Text = "TAPE";
+			Click("strCheck");
+			PickColor("strColorButton", Color.Red);
+			Remake();
+			for (int i = 0; i < 4; i++)
+				Click("strRightMoveButton");
+
+			Stamp(200);
+
+			Assert.Contains(Enumerable.Range(200, 60).SelectMany(y => Enumerable.Range(0, 1100).Select(x => Sheet.GetPixel(x, y))),
+				c => c.R > 200 && c.G < 80 && c.B < 80);
+		}
+
+		[Fact]
+		public void TextCheck_StaysInStepWhenAStyleIsClicked()
+		{
+			Get<TextBox>("textBox").Text = "AB";
+			Click("strCheck");
+
+			Click("paintCheck");
+
+			Assert.True(Data.StrEnabled);
+			Assert.True(Get<CheckBox>("strCheck").Checked);
+		}
 	}
 }
