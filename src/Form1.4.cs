@@ -22,6 +22,16 @@ namespace Tape {
             var color3 = Color.FromArgb(tapeData.underGradeColor1Panel_R, tapeData.underGradeColor1Panel_G, tapeData.underGradeColor1Panel_B);
             var color4 = Color.FromArgb(tapeData.underGradeColor2Panel_R, tapeData.underGradeColor2Panel_G, tapeData.underGradeColor2Panel_B);
 
+            if (tapeData.paintSelect == 3) {
+                // The length is derived from the photo's aspect ratio so that the image fills
+                // the tape without distortion, before the bitmap is sized from it. For example, a
+                // 400 by 100 pixel photo on a 12 mm wide tape gives 400 / 100 × 12 = 48 mm.
+                tapeData.length = pictureImgBox.Image.Width / (float)pictureImgBox.Image.Height * tapeData.width;
+                // Setting the control's value raises its ValueChanged event. It throws
+                // ArgumentOutOfRangeException if the derived length is outside the control's
+                // Minimum and Maximum.
+                lengthNumeric.Value = (Decimal)tapeData.length;
+            }
             var length = tapeData.length;
             var width = tapeData.width;
             // The pixel size is the size in millimetres times 100 dpi over 25.4 mm per inch, cut
@@ -129,14 +139,6 @@ namespace Tape {
                 case 3:
                     var width1 = pictureImgBox.Image.Width;
                     var height1 = pictureImgBox.Image.Height;
-                    // The length is derived from the photo's aspect ratio so that the image fills
-                    // the tape without distortion. For example, a 400 by 100 pixel photo on a 12
-                    // mm wide tape gives a length of 400 / 100 × 12 = 48 mm.
-                    tapeData.length = width1 / (float)height1 * tapeData.width;
-                    // Setting the control's value raises its ValueChanged event. It throws
-                    // ArgumentOutOfRangeException if the derived length is outside the control's
-                    // Minimum and Maximum.
-                    lengthNumeric.Value = (Decimal)tapeData.length;
                     // The source rectangle is the whole photo, in pixels, as the
                     // GraphicsUnit.Pixel argument below states.
                     var rect1 = new RectangleF(0f, 0f, (float)pictureImgBox.Image.Width, (float)pictureImgBox.Image.Height);
@@ -149,8 +151,7 @@ namespace Tape {
                         rect1 = new RectangleF(0f, 0f, (float)pictureImgBox.Image.Width, (float)pictureImgBox.Image.Height);
                     }
 
-                    // The destination uses the updated length. The bitmap above was sized from the
-                    // length as it stood before this case ran.
+                    // The destination uses the length derived before the bitmap was sized.
                     rectF2 = new RectangleF(0f, 0f, tapeData.length, tapeData.width);
                     graphics.DrawImage(pictureImgBox.Image, rectF2, rect1, GraphicsUnit.Pixel);
                     break;

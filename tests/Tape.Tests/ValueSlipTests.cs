@@ -71,5 +71,21 @@ namespace Tape.Tests
 			Assert.True(Data.StrEnabled);
 			Assert.True(Get<CheckBox>("strCheck").Checked);
 		}
+
+		[Fact]
+		public void PhotoTurn_OneRemakeGivesThePieceOfTheNewLength()
+		{
+			Click("picRadioButton");
+			AnswerFile(TempPng(400, 100, Color.Red));
+			Click("pictureLoadButton");
+
+			Click("picLeftButton");
+			Remake();
+			Assert.Equal((int)(3.75f * 100f / 25.4f), Piece.Width);
+
+			Click("picRegularButton");
+			Remake();
+			Assert.Equal((int)(60f * 100f / 25.4f), Piece.Width);
+		}
 	}
 }
