@@ -689,6 +689,7 @@ namespace Tape
 			//⇅⇅⇅はじめの状態・・・
 			graphics.Dispose();
 			this.savePieceImgBox.Image = this.editPictureBox.BackgroundImage;
+			this.savePattImage = this.patternImgBox.BackgroundImage;
 
 			//パターン表示の前にこれが必要です…
 			if(this.pattCheck.Checked == false)
@@ -759,6 +760,7 @@ namespace Tape
 			this.lineButton.BackColor = Color.DarkRed;
 			this.paintButton.BackColor = Color.White;
 			this.savePieceImgBox.Image = this.editPictureBox.BackgroundImage;
+			this.savePattImage = this.patternImgBox.BackgroundImage;
 		}
 
 		private void PaintButton_Click(object sender, System.EventArgs e)
@@ -768,11 +770,13 @@ namespace Tape
 			this.lineButton.BackColor = Color.White;
 			this.paintButton.BackColor = Color.DarkRed;
 			this.savePieceImgBox.Image = this.editPictureBox.BackgroundImage;
+			this.savePattImage = this.patternImgBox.BackgroundImage;
 		}
 
 		private void editPictureBox_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			savePieceImgBox.Image = this.editPictureBox.BackgroundImage;
+			savePattImage = this.patternImgBox.BackgroundImage;
 			//3倍の画像の上でのｸﾘｯｸ位置
 			PointF startPointF = new PointF(e.X/3f, 
 				e.Y/3f);

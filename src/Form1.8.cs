@@ -74,10 +74,14 @@ namespace Tape
         //画像データに戻す
         private void UndoButton_Click(object sender, EventArgs e)
         {
-            // Undo in the edit box puts back the background kept in savePieceImgBox; it affects
-            // only the edit grid, not DrawShowBox.
+            // Undo in the edit box puts back the background kept in savePieceImgBox, and the tile
+            // and its backup go back to savePattImage, kept with it. DrawShowBox is not touched.
             editPictureBox.BackgroundImage = savePieceImgBox.Image;
-
+            patternImgBox.BackgroundImage = savePattImage;
+            if (selectFace <= 1)
+                backupPattBox.Image = savePattImage;
+            else
+                backupPattBox.BackgroundImage = savePattImage;
         }
 
         //保存

@@ -186,6 +186,8 @@ namespace Tape
 		private bool OVSelect=false;
 		private bool OVPattEdit = false;
 		private bool UNPattEdit = false;
+		// The tile as it was when savePieceImgBox.Image was last kept, for 元に戻す.
+		private Image savePattImage;
 		private bool paintWork=false;
 		private System.Windows.Forms.PictureBox savePieceImgBox;
 		private System.Windows.Forms.Button strColorButton;

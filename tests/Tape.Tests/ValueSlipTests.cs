@@ -87,5 +87,25 @@ namespace Tape.Tests
 			Remake();
 			Assert.Equal((int)(60f * 100f / 25.4f), Piece.Width);
 		}
+
+		[Fact]
+		public void EditUndo_ReturnsTheTileAndThePiece()
+		{
+			Click("pattCheck");
+			SelectPattern(1, 0);
+			Click("editButton");
+			int[] tile = Pixels(Get<PictureBox>("patternImgBox").BackgroundImage);
+			PickColor("chengeColorButton", Color.Blue);
+			Click("paintButton");
+			Mouse("editPictureBox", "OnMouseClick", 15, 15);
+
+			Click("undoButton");
+			Click("OKButton");
+			Remake();
+
+			Assert.Equal(tile, Pixels(Get<PictureBox>("patternImgBox").BackgroundImage));
+			Assert.Equal(tile, Pixels(Get<PictureBox>("backupPattBox").Image));
+			Assert.DoesNotContain(Color.Blue.ToArgb(), Pixels(Piece));
+		}
 	}
 }
