@@ -507,6 +507,10 @@ namespace Tape {
                     OVSelect = true;
                 }
                 PatChenge();
+                if (selectFace <= 1)
+                    backupPattBox.Image = patternImgBox.BackgroundImage;
+                else
+                    backupPattBox.BackgroundImage = patternImgBox.BackgroundImage;
             }
         }
 
@@ -532,6 +536,10 @@ namespace Tape {
                     OVSelect = true;
                 }
                 PatChenge();
+                if (selectFace <= 1)
+                    backupPattBox.Image = patternImgBox.BackgroundImage;
+                else
+                    backupPattBox.BackgroundImage = patternImgBox.BackgroundImage;
             }
         }
         

@@ -126,12 +126,14 @@ namespace Tape
 					this.tapeData.patternNo = this.patternListBox2.SelectedItems[0].Index + 41;
 					this.OVSelect = false;
 					this.PatChenge();
+					this.backupPattBox.Image = this.patternImgBox.BackgroundImage;
 				}
 				else
 				{
 					this.tapeData.underPatternNo = this.patternListBox2.SelectedItems[0].Index + 41;
 					this.OVSelect = true;
 					this.PatChenge();
+					this.backupPattBox.BackgroundImage = this.patternImgBox.BackgroundImage;
 				}
 			}
 			catch(Exception){ }
@@ -147,12 +149,14 @@ namespace Tape
 					this.tapeData.patternNo = this.patternListBox3.SelectedItems[0].Index + 69;
 					this.OVSelect = false;
 					this.PatChenge();
+					this.backupPattBox.Image = this.patternImgBox.BackgroundImage;
 				}
 				else
 				{
 					this.tapeData.underPatternNo = this.patternListBox3.SelectedItems[0].Index + 69;
 					this.OVSelect = true;
 					this.PatChenge();
+					this.backupPattBox.BackgroundImage = this.patternImgBox.BackgroundImage;
 				}
 			}
 			catch(Exception){ };

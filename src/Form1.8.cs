@@ -329,8 +329,12 @@ namespace Tape
                 tapeData.underPatternColor2Panel_B = patternColor2Panel.BackColor.B;
             }
 
-            // PatChenge runs last, after tapeData holds the swapped colours.
+            // PatChenge runs after tapeData holds the swapped colours.
             PatChenge();
+            if (selectFace <= 1)
+                backupPattBox.Image = patternImgBox.BackgroundImage;
+            else
+                backupPattBox.BackgroundImage = patternImgBox.BackgroundImage;
 
 
         }
@@ -477,6 +481,10 @@ namespace Tape
                 }
             }
             PatChenge();
+            if (selectFace <= 1)
+                backupPattBox.Image = patternImgBox.BackgroundImage;
+            else
+                backupPattBox.BackgroundImage = patternImgBox.BackgroundImage;
         }
 
         protected override void Dispose(bool disposing)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tape.Tests
 {
-	/// <summary>The pattern check box and 一面（全体）: settings that never reached the piece (issue 9).</summary>
+	/// <summary>The pattern check box and 一面（全体）: settings that never reached the piece (issues 9 and 13).</summary>
 	public class PatternSlipTests : FormTest
 	{
 		Image Tile => Get<PictureBox>("patternImgBox").BackgroundImage;
@@ -62,6 +62,30 @@ namespace Tape.Tests
 			Assert.Equal(12, Data.paintSelect);
 			Assert.Equal(pattern0, Pixels(Backup.BackgroundImage));
 			Assert.NotEqual(pattern0, Pixels(Backup.Image));
+		}
+
+		[Fact]
+		public void BothBandPatterns_TakeTheColourAndListOfTheFaceShown()
+		{
+			Get<RadioButton>("twotoneRadioButton").PerformClick();
+			Click("pattCheck");
+			SelectPattern(1, 1);
+			int[] upper = Pixels(Backup.Image);
+			Face(2);
+			Click("pattCheck");
+
+			PickColor("patternColor2SetButton", Color.Red);
+			Remake();
+			Assert.Equal(12, Data.paintSelect);
+			Assert.Contains(Enumerable.Range(Piece.Height / 2, Piece.Height / 2)
+				.Select(y => Piece.GetPixel(Piece.Width / 2, y)), c => c.R > c.G);
+
+			SelectPattern(2, 0);
+			Assert.Equal(Pixels(Tile), Pixels(Backup.BackgroundImage));
+			Assert.Equal(upper, Pixels(Backup.Image));
+
+			Click("FBChengeButton");
+			Assert.Equal(Pixels(Tile), Pixels(Backup.BackgroundImage));
 		}
 
 		[Fact]
