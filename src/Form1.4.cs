@@ -25,11 +25,12 @@ namespace Tape {
             if (tapeData.paintSelect == 3) {
                 // The length is derived from the photo's aspect ratio so that the image fills
                 // the tape without distortion, before the bitmap is sized from it. For example, a
-                // 400 by 100 pixel photo on a 12 mm wide tape gives 400 / 100 × 12 = 48 mm.
-                tapeData.length = pictureImgBox.Image.Width / (float)pictureImgBox.Image.Height * tapeData.width;
-                // Setting the control's value raises its ValueChanged event. It throws
-                // ArgumentOutOfRangeException if the derived length is outside the control's
-                // Minimum and Maximum.
+                // 400 by 100 pixel photo on a 12 mm wide tape gives 400 / 100 × 12 = 48 mm, and
+                // with PicRotate 1 the ratio is inverted, as in case 3 below.
+                tapeData.length = (tapeData.PicRotate == 1 ? pictureImgBox.Image.Height / (float)pictureImgBox.Image.Width : pictureImgBox.Image.Width / (float)pictureImgBox.Image.Height) * tapeData.width;
+                // Setting the control's value raises its ValueChanged event. The control takes no
+                // value outside its Minimum and Maximum, so the length is kept within them.
+                tapeData.length = Math.Min(Math.Max(tapeData.length, (float)lengthNumeric.Minimum), (float)lengthNumeric.Maximum);
                 lengthNumeric.Value = (Decimal)tapeData.length;
             }
             var length = tapeData.length;
@@ -145,10 +146,15 @@ namespace Tape {
 
                     if (tapeData.PicRotate == 1) {
                         // When PicRotate is 1 the ratio is inverted. For example, the same 400 by
-                        // 100 photo on a 12 mm tape gives 100 / 400 × 12 = 3 mm.
+                        // 100 photo on a 12 mm tape gives 100 / 400 × 12 = 3 mm. The photo is
+                        // then drawn turned a quarter to the left, as 左回転 turns it, so that it
+                        // fills that shape without being squashed.
                         tapeData.length = height1 / (float)width1 * tapeData.width;
+                        tapeData.length = Math.Min(Math.Max(tapeData.length, (float)lengthNumeric.Minimum), (float)lengthNumeric.Maximum);
                         lengthNumeric.Value = (Decimal)tapeData.length;
                         rect1 = new RectangleF(0f, 0f, (float)pictureImgBox.Image.Width, (float)pictureImgBox.Image.Height);
+                        graphics.DrawImage(pictureImgBox.Image, new[] { new PointF(0f, tapeData.width), new PointF(0f, 0f), new PointF(tapeData.length, tapeData.width) }, rect1, GraphicsUnit.Pixel);
+                        break;
                     }
 
                     // The destination uses the length derived before the bitmap was sized.

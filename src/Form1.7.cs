@@ -336,31 +336,41 @@ namespace Tape
 				{
 					if(System.IO.File.Exists(picOpenFileDialog.FileName))
 					{
-						this.pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
-						this.tapeData.PicFileName = this.picOpenFileDialog.FileName;
-						this.pictureImgBox.Image = new Bitmap(this.tapeData.PicFileName);
-						// The length below follows the aspect ratio of the picture just loaded.
-						int workWidth  = this.pictureImgBox.Image.Width;
-						int workHeight = this.pictureImgBox.Image.Height;
-						this.orijinalPictureBox.Image = new Bitmap(this.tapeData.PicFileName);
-						this.tapeData.PicEnabled = true;
+						try
+						{
+							this.pictureImgBox.SizeMode = PictureBoxSizeMode.Zoom;
+							this.tapeData.PicFileName = this.picOpenFileDialog.FileName;
+							this.pictureImgBox.Image = new Bitmap(this.tapeData.PicFileName);
+							// The length below follows the aspect ratio of the picture just loaded.
+							int workWidth  = this.pictureImgBox.Image.Width;
+							int workHeight = this.pictureImgBox.Image.Height;
+							this.orijinalPictureBox.Image = new Bitmap(this.tapeData.PicFileName);
+							this.tapeData.PicEnabled = true;
 
-						if(this.tapeData.PicRotate == 0)
-						{
-							// The length follows the aspect ratio at the current width. For
-							// example, width 15 with a 400x100 image gives length 60; when
-							// rotated, the ratio is inverted and the length is 3.75.
-							this.tapeData.length = this.tapeData.width * ((float)workWidth / workHeight);
+							if(this.tapeData.PicRotate == 0)
+							{
+								// The length follows the aspect ratio at the current width. For
+								// example, width 15 with a 400x100 image gives length 60; when
+								// rotated, the ratio is inverted and the length is 3.75.
+								this.tapeData.length = this.tapeData.width * ((float)workWidth / workHeight);
+							}
+							else
+							{
+								this.tapeData.length = this.tapeData.width * ((float)workHeight / workWidth);
+							}
+							// The control takes no value outside its Minimum..Maximum range, so the
+							// length is kept within it.
+							this.tapeData.length = Math.Min(Math.Max(this.tapeData.length, (float)this.lengthNumeric.Minimum), (float)this.lengthNumeric.Maximum);
+							this.lengthNumeric.Value = (decimal)this.tapeData.length;
+							this.picRectF = new RectangleF(0,0,
+								this.tapeData.length, this.tapeData.width);
 						}
-						else
+						catch(ArgumentException)
 						{
-							this.tapeData.length = this.tapeData.width * ((float)workHeight / workWidth);
+							// A file that is not an image is warned about, as 開く does.
+							MessageBox.Show("画像を読み込みできませんでした。", "警告",
+								MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						}
-						// Assigning a value outside the control's Minimum..Maximum range throws
-						// ArgumentOutOfRangeException.
-						this.lengthNumeric.Value = (decimal)this.tapeData.length;
-						this.picRectF = new RectangleF(0,0,
-							this.tapeData.length, this.tapeData.width);
 					}
 					else
 					{

@@ -235,12 +235,22 @@ namespace Tape
                     //ファイルが存在するか確認
                     if (File.Exists(openFileDialog.FileName))
                     {
-                        //画像読込
-                        Bitmap productReadPB = new Bitmap(openFileDialog.FileName);
+                        try
+                        {
+                            //画像読込
+                            Bitmap productReadPB = new Bitmap(openFileDialog.FileName);
 
-                        //Mapに描画
-                        productGraph.DrawImage(productReadPB, new Rectangle(0, 0, productPB.Width, productPB.Height));
-                        DrawShowBox.Image = productPB;
+                            //Mapに描画
+                            productGraph.DrawImage(productReadPB, new Rectangle(0, 0, productPB.Width, productPB.Height));
+                            DrawShowBox.Image = productPB;
+                            // Once drawn, the file is let go, so it can be saved over.
+                            productReadPB.Dispose();
+                        }
+                        catch (ArgumentException)
+                        {
+                            // A file that is not an image is warned about like a missing one.
+                            MessageBox.Show("画像を読み込みできませんでした。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
 
                         //解放
                         productGraph.Dispose();
@@ -259,6 +269,11 @@ namespace Tape
             {
                 //取消ボタンが押されたので、（なにもしない）
             }
+            // The brush is never used; the Graphics and the bitmap go too when nothing was shown.
+            productBrush.Dispose();
+            productGraph.Dispose();
+            if (DrawShowBox.Image != productPB)
+                productPB.Dispose();
         }
 
         //表裏入替

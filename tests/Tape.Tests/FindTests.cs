@@ -1,0 +1,43 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Tape.Tests
+{
+	/// <summary>Crashes, a lost colour and images that were never let go (issue 17).</summary>
+	public class FindTests : FormTest
+	{
+		[Fact]
+		public void FilesThatAreNotImages_AreWarnedAboutWhenOpenedOrLoaded()
+		{
+			string text = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			File.WriteAllText(text, "not an image");
+			Image sheet = Sheet;
+			Answer(f => { AnswerBox(DialogResult.OK); TypeFileName(f, text); });
+			Menu("開くToolStripMenuItem");
+			Assert.Equal("警告", boxCaption);
+			Assert.Same(sheet, Sheet);
+
+			boxCaption = null;
+			Answer(f => { AnswerBox(DialogResult.OK); TypeFileName(f, text); });
+			Click("pictureLoadButton");
+			Assert.Equal("警告", boxCaption);
+			Assert.False(Data.PicEnabled);
+		}
+
+		[Fact]
+		public void Photo_WiderThanTheLongestTape_GivesTheLongestTape()
+		{
+			Click("picRadioButton");
+			AnswerFile(TempPng(400, 10, Color.Red));
+			Click("pictureLoadButton");
+			Assert.Equal(285m, Get<NumericUpDown>("lengthNumeric").Value);
+
+			Remake();
+
+			Assert.Equal((int)(285f * 100f / 25.4f), Piece.Width);
+		}
+	}
+}
