@@ -300,7 +300,12 @@ namespace Tape
         {
             //色入替
             Color productColor = patternColor2Panel.BackColor;
-            patternColor2Panel.BackColor = patternColor1Panel.BackColor;
+            // While 地色を透明に is on the ground panel shows Transparent, so the ground colour
+            // that moves to the ink is the one kept in tapeData for the face.
+            if (selectFace <= 1)
+                patternColor2Panel.BackColor = Color.FromArgb(tapeData.patternColor1Panel_R, tapeData.patternColor1Panel_G, tapeData.patternColor1Panel_B);
+            else
+                patternColor2Panel.BackColor = Color.FromArgb(tapeData.underPatternColor1Panel_R, tapeData.underPatternColor1Panel_G, tapeData.underPatternColor1Panel_B);
             patternColor1Panel.BackColor = productColor;
 
             //表

@@ -39,5 +39,19 @@ namespace Tape.Tests
 
 			Assert.Equal((int)(285f * 100f / 25.4f), Piece.Width);
 		}
+
+		[Fact]
+		public void PatternSwap_WithATransparentGround_MovesTheGroundColourToTheInk()
+		{
+			Click("pattCheck");
+			SelectPattern(1, 0);
+			PickColor("patternColor1SetButton", Color.Yellow);
+			Click("transCheckBox");
+
+			Click("FBChengeButton");
+
+			Assert.Equal(Color.Yellow.ToArgb(), Color.FromArgb(Data.patternColor2Panel_R, Data.patternColor2Panel_G, Data.patternColor2Panel_B).ToArgb());
+			Assert.Equal(Color.Yellow.ToArgb(), Argb(Get<PictureBox>("patternImgBox").BackgroundImage, 5, 1));
+		}
 	}
 }
