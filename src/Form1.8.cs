@@ -48,7 +48,11 @@ namespace Tape
             // Every bitmap in this form uses 100 DPI, so drawn and loaded images keep the same
             // size when combined.
             productPB.SetResolution(100, 100);
+            // The follow lines of the last move are let go once the new ones are shown.
+            Image lastPB = editPictureBox.Image;
             editPictureBox.Image = productPB;
+            if (lastPB != null)
+                lastPB.Dispose();
             Graphics productG = Graphics.FromImage(productPB);
             productG.PageUnit = GraphicsUnit.Pixel;
             productG.PageScale = 1.0f;
@@ -64,6 +68,8 @@ namespace Tape
             }
             editPictureBox.Image = productPB;
             productG.Dispose();
+            p_w_k2.Dispose();
+            p_b_k1.Dispose();
 
             //座標表示
             XPointLabel.Text = "横：" + e.X.ToString();

@@ -506,9 +506,13 @@ namespace Tape
 			//横線
 			g.DrawLine(pen, 0, mousePointF.Y, DrawShowBox.Width, mousePointF.Y);
 
+			// The grid that GridDraw just made is copied above, so it is let go here.
+			Image gridImage = DrawShowBox.BackgroundImage;
 			DrawShowBox.BackgroundImage = (Image)imgBmp;
+			gridImage.Dispose();
 
 			g.Dispose();
+			pen.Dispose();
 
 		}
 		/// <summary>
@@ -541,7 +545,9 @@ namespace Tape
 			// One vertical and one horizontal line are drawn per step, so both run at one per
 			// millimetre. Every 5th line is sky blue. Every 10th line is pink, because that check
 			// comes after the 5th-line check and overrides it. All other lines are lavender.
+			// Each line's pen is let go before the next one is made.
 			for(hokanY = 0, hokanX = 0 ; hokanX < width; hokanX++){
+				pen.Dispose();
 				
 				if(hokanX % 5 == 0){
 					pen = new Pen(Color.LightSkyBlue, 0.1f);
@@ -550,6 +556,7 @@ namespace Tape
 				}
 
 				if(hokanX % 10 == 0){
+					pen.Dispose();
 					pen = new Pen(Color.LightPink, 0.1f);
 				}
 
@@ -573,9 +580,17 @@ namespace Tape
 			g.RotateTransform(-90);
 
 
+			// The grid shown before is let go; nothing else holds it.
+			Image gridImage = DrawShowBox.BackgroundImage;
 			DrawShowBox.BackgroundImage = (Image)imgBmp;
+			if (gridImage != null)
+				gridImage.Dispose();
 
 			g.Dispose();
+			pen.Dispose();
+			pen1.Dispose();
+			pen2.Dispose();
+			brush.Dispose();
 		}
 		/// <summary>
 		/// This is the same grid as GridDraw, but without the page outline, drawn behind the

@@ -53,5 +53,20 @@ namespace Tape.Tests
 			Assert.Equal(Color.Yellow.ToArgb(), Color.FromArgb(Data.patternColor2Panel_R, Data.patternColor2Panel_G, Data.patternColor2Panel_B).ToArgb());
 			Assert.Equal(Color.Yellow.ToArgb(), Argb(Get<PictureBox>("patternImgBox").BackgroundImage, 5, 1));
 		}
+
+		[Fact]
+		public void MouseMoves_LetGoOfTheImagesTheyReplace()
+		{
+			Image grid = Get<PictureBox>("DrawShowBox").BackgroundImage;
+			Mouse("DrawShowBox", "OnMouseMove", 300, 100);
+			Assert.Throws<ArgumentException>(() => grid.Width);
+
+			Click("pattCheck");
+			Click("editButton");
+			Mouse("editPictureBox", "OnMouseMove", 30, 40);
+			Image lines = Get<PictureBox>("editPictureBox").Image;
+			Mouse("editPictureBox", "OnMouseMove", 31, 40);
+			Assert.Throws<ArgumentException>(() => lines.Width);
+		}
 	}
 }
