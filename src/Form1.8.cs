@@ -412,6 +412,9 @@ namespace Tape
                     //解放
                     saveFileDialog.Dispose();
                 }
+                // The question has been answered here, so FormClosing, which Application.Exit
+                // raises, does not ask it again.
+                doNotSave = false;
             }
 
             mutex.Close();

@@ -729,7 +729,10 @@ namespace Tape
 			//PageSetupDialogの対象Documentを指定する
 			pageSetupDialog.Document = printDocument;
 			//用紙サイズを指定する  11:A5 9:A4 8:A3
-			pageSetupDialog.PageSettings.PaperSize.RawKind = (int)System.Drawing.Printing.PaperKind.A4;
+			// PaperSize can hand out a copy, so the size with A4 in it is set back.
+			System.Drawing.Printing.PaperSize paperSize = pageSetupDialog.PageSettings.PaperSize;
+			paperSize.RawKind = (int)System.Drawing.Printing.PaperKind.A4;
+			pageSetupDialog.PageSettings.PaperSize = paperSize;
 			//印刷の向きを設定 横：true 縦：false
 			pageSetupDialog.PageSettings.Landscape = true;
 			//印刷余白を0に設定
