@@ -314,7 +314,18 @@ namespace Tape
             graphics.FillEllipse(brush2, 8, 8, 0x30, 0x30);
             graphics.FillEllipse(brush, 0x10, 0x10, 0x20, 0x20);
             graphics.Dispose();
+            pen.Dispose();
+            pen2.Dispose();
+            pen3.Dispose();
+            brush.Dispose();
+            brush2.Dispose();
+            // The dial drawn before is let go; nothing else holds it.
+            Image lastImage = this.roundSelectPanel.BackgroundImage;
             this.roundSelectPanel.BackgroundImage = image;
+            if (lastImage != null)
+            {
+                lastImage.Dispose();
+            }
         }
 
         /// <summary>
@@ -340,6 +351,7 @@ namespace Tape
                 graphics.FillRectangle(brush, rect);
                 this.barPictureBox.Image = image;
                 graphics.Dispose();
+                brush.Dispose();
             }
         }
 
@@ -652,8 +664,16 @@ namespace Tape
             {
                 graphics.DrawLine(pen, 0, j, this.posSelectPanel.Width, j);
             }
+            // The grid drawn before is let go; nothing else holds it.
+            Image lastImage = this.posSelectPanel.BackgroundImage;
             this.posSelectPanel.BackgroundImage = image;
+            if (lastImage != null)
+            {
+                lastImage.Dispose();
+            }
             graphics.Dispose();
+            pen.Dispose();
+            brush.Dispose();
         }
 
         /// <summary>

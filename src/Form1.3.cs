@@ -15,7 +15,11 @@ namespace Tape {
             // Fixing 100 dpi makes one millimetre of page units equal 100/25.4 ≈ 3.94 px, which
             // every pixel-to-mm conversion below relies on.
             tmpImg.SetResolution(100.0f,100.0f);
+            // The sheet kept before is let go, unless it is the one shown, as at the start.
+            Image lastSave = this.savePicBox.BackgroundImage;
             this.savePicBox.BackgroundImage = tmpImg;
+            if (lastSave != this.DrawShowBox.Image)
+                lastSave.Dispose();
             // 劣化を防ぐため、読込み記憶しない
             this.doNotSave = true;
             // The length must be read before the pattern rectangles and tiling steps below are
@@ -110,6 +114,7 @@ namespace Tape {
             pictImage.SetResolution(100.0f, 100.0f);
 
             // info ここでイメージを描き足し　個別に塗りつぶし　上書き
+            Image shownImage = this.DrawShowBox.Image;
             Graphics dest = Graphics.FromImage(this.DrawShowBox.Image);
             dest.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
             dest.PageScale = 1.0f;
@@ -225,6 +230,8 @@ namespace Tape {
                             dest.DrawImage(bmpTape, (float)x, gapOfYpos);
                         }
                     }
+                    temp.Dispose();
+                    bmpTape.Dispose();
                     Bitmap bmp_2 = new Bitmap(DrawShowBox.Image);
                     bmp_2.SetResolution(100.0f, 100.0f);
                     // Unlike the lettering and plain cases, clearing here starts right at the
@@ -297,6 +304,8 @@ namespace Tape {
                             dest.DrawImage(bmpTape2, (float)x, gapOfYpos);
                         }
                     }
+                    temp2.Dispose();
+                    bmpTape2.Dispose();
                     Bitmap bmp_3 = new Bitmap(DrawShowBox.Image);
                     bmp_3.SetResolution(100.0f, 100.0f);
                     for (int i = (int)((5.0f + this.tapeSizeF.Width) * 100 / 25.4f); i < (int)((5.0f + tapeSizeF.Width + 90.0f) * 100 / 25.4f); i++) {
@@ -349,8 +358,14 @@ namespace Tape {
                 DrawShowBox.Image = bmp;
             }
             // The Graphics is released before the outline step, which makes a new one from the
-            // image now displayed.
+            // image now displayed. The sheet that was shown at the click goes too once replaced.
             dest.Dispose();
+            if (shownImage != this.DrawShowBox.Image)
+                shownImage.Dispose();
+            pictImage.Dispose();
+            overAllColorBrush.Dispose();
+            overColorBrush.Dispose();
+            underColorBrush.Dispose();
             // 輪郭約物の描き足し
             if (tapeData.lineEnabled == true) {
                 // The image may have been replaced above, so a fresh Graphics is needed to draw
@@ -365,6 +380,7 @@ namespace Tape {
                 // height by 0.5 mm keeps the stroke within the tape height.
                 dest.DrawRectangle(p, start.X, start.Y + 0.25f, tapeSizeF.Width + 0.25f, tapeSizeF.Height - 0.5f);
                 dest.Dispose();
+                p.Dispose();
             }
         }
 

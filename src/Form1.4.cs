@@ -828,6 +828,9 @@ namespace Tape {
             // use after this point, so only the Graphics is disposed here.
             workPictureBox.Image = bitmap;
             graphics.Dispose();
+            brush1.Dispose();
+            brush2.Dispose();
+            brush3.Dispose();
         }
     }
 }

@@ -78,12 +78,17 @@ namespace Tape
             // From here on, the box shows bmp, the box-sized bitmap. It stays the final result
             // only when no case matches pn.
             this.patternImgBox.BackgroundImage = bmp;
+            gT.Dispose();
+            bmpT.Dispose();
+            Bitmap bmpBox = bmp;
 
             g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
             // The ground colour comes from patternColor1Panel.BackColor, not from c1, on both
             // layers, and every case clears its own bitmap the same way. When pn is outside 0 to
-            // 81, this cleared box-sized bitmap is what the preview keeps.
+            // 81, this cleared box-sized bitmap is what the preview keeps. Its Graphics is let go
+            // here, as each case makes its own.
             g.Clear(this.patternColor1Panel.BackColor);
+            g.Dispose();
 
             switch (pn)
             {
@@ -2419,8 +2424,15 @@ namespace Tape
             patternImgBox.BackColor = c1;
             backupPattBox.BackColor = c1;
             // Releases the Graphics of the bitmap now held in patternImgBox.BackgroundImage. The
-            // bitmap itself is kept, because the box still displays it.
+            // bitmap itself is kept, because the box still displays it; the box-sized one goes
+            // when a case replaced it, and so do the pens and brushes.
             g.Dispose();
+            if (bmpBox != bmp)
+                bmpBox.Dispose();
+            Pn1.Dispose();
+            Pn0.Dispose();
+            br1.Dispose();
+            br0.Dispose();
 
             // A backup copy is made only while OVPattEdit or UNPattEdit is set. Otherwise
             // backupPattBox keeps whatever image it already had, and only its BackColor changes.

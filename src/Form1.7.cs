@@ -410,8 +410,9 @@ namespace Tape
 				case 1: //left button
 					this.picLeftButton.BackColor     = Color.RosyBrown;
 					this.ArrowPicImg.Image           = this.imageList32.Images[1];
-					// Width and height are swapped for the quarter turn. Reassigning graphics here
-					// leaves the first Graphics undisposed; only the last one is disposed below.
+					// Width and height are swapped for the quarter turn. The first Graphics is
+					// released before graphics is reassigned; the last one is disposed below.
+					graphics.Dispose();
 					rotateBitmap = new Bitmap(rotateBitmap.Height,rotateBitmap.Width);
 					graphics     = Graphics.FromImage(rotateBitmap);
 					graphics.DrawImage(this.pictureImgBox.Image,new Point[]
@@ -442,7 +443,14 @@ namespace Tape
 		{
 			Bitmap drawBitmap = new Bitmap(this.workPictureBox.Image.Width,
 				this.workPictureBox.Image.Height);
+			// The text drawn before is let go, unless it is the photo box's bitmap, which the two
+			// boxes share from the start.
+			Image lastImage = this.strPictureBox.Image;
 			this.strPictureBox.Image = drawBitmap;
+			if(lastImage != this.pictureImgBox.Image)
+			{
+				lastImage.Dispose();
+			}
 			Graphics graphics = Graphics.FromImage(strPictureBox.Image);
 			// Drawing uses millimetres, so StrPointF, StrShadowDot and the 0.3 frame offsets are
 			// all in millimetres on the tape.
@@ -518,6 +526,10 @@ namespace Tape
 			graphics.DrawString(this.tapeData.Str, this.tapeData.StrFont, brushStr, 
 				this.tapeData.StrPointF);
 			graphics.Dispose();
+			brushStr.Dispose();
+			brushShadow.Dispose();
+			brushFrame.Dispose();
+			stringFormat.Dispose();
 		}
 
 		//------------------ 文字列入力の処理 -----------------
@@ -751,10 +763,12 @@ namespace Tape
 			Graphics panelGraphics = Graphics.FromImage(editPanelBitmap);
 			// The frame rectangle sits 1 px outside editPatPanel and is drawn on the panel's own
 			// background bitmap.
-			panelGraphics.DrawRectangle(new Pen(Color.Black, 2),this.editPatPanel.Location.X-1,
+			Pen framePen = new Pen(Color.Black, 2);
+			panelGraphics.DrawRectangle(framePen,this.editPatPanel.Location.X-1,
 				this.editPatPanel.Location.Y-1,this.editPatPanel.Width+1,this.editPatPanel.Height+1);
 			this.editPanel.BackgroundImage = editPanelBitmap;
 			panelGraphics.Dispose();
+			framePen.Dispose();
 		}
 
 		//-------------ペイント用カラー変更----------------
@@ -863,6 +877,7 @@ namespace Tape
 				PointF endLinePointF = new PointF(e.X / 3f, e.Y /3f);
 				graphicsEdit.DrawLine(workPen,
 					this.startLinePointF, endLinePointF);
+				workPen.Dispose();
 				this.lineWork = false;
 				this.lineStart = false;
 				this.lineButton.BackColor = Color.White;

@@ -776,6 +776,8 @@ namespace Tape
 			barPictureBox.BackgroundImage = (Image)imgBmp;
 
 			//レベル用ボタンを作る
+			g.Dispose();
+			brush.Dispose();
 			imgBmp = new Bitmap(14, 14);
 			g = System.Drawing.Graphics.FromImage(imgBmp);
 
@@ -793,6 +795,8 @@ namespace Tape
 
 		  	leftButton.Image = (Image)imgBmp;
 
+			g.Dispose();
+			brushM.Dispose();
 			imgBmp = new Bitmap(14, 14);
 			g = System.Drawing.Graphics.FromImage(imgBmp);
 
@@ -810,6 +814,8 @@ namespace Tape
 
 			//目盛を作る
 
+			g.Dispose();
+			brushR.Dispose();
 			imgBmp = new Bitmap(scaleLabel.Width, scaleLabel.Height);
 			g = System.Drawing.Graphics.FromImage(imgBmp);
 
@@ -824,6 +830,7 @@ namespace Tape
 			scaleLabel.Image = (Image)imgBmp;
 
 			g.Dispose();
+			pen.Dispose();
 
 			// Level starts at 0, so at startup the foreground is replaced with a blank 100 by 16
 			// image. The gradient stays visible as the background.
