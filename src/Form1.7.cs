@@ -405,7 +405,9 @@ namespace Tape
 				case 0: //regular button
 					this.picRegularButton.BackColor = Color.RosyBrown;
 					this.ArrowPicImg.Image          = this.imageList32.Images[0];
-					this.pictureImgBox.Image        = this.orijinalPictureBox.Image;
+					// Before a photo is loaded there is no original, and the box keeps its image.
+					if(this.orijinalPictureBox.Image != null)
+						this.pictureImgBox.Image        = this.orijinalPictureBox.Image;
 					break;
 				case 1: //left button
 					this.picLeftButton.BackColor     = Color.RosyBrown;

@@ -41,6 +41,18 @@ namespace Tape.Tests
 		}
 
 		[Fact]
+		public void RegularTurn_BeforeAPhotoIsLoaded_LeavesAPieceToMake()
+		{
+			Click("picRadioButton");
+			Click("picRegularButton");
+
+			Remake();
+
+			Assert.Equal(3, Data.paintSelect);
+			Assert.NotNull(Get<PictureBox>("pictureImgBox").Image);
+		}
+
+		[Fact]
 		public void PatternSwap_WithATransparentGround_MovesTheGroundColourToTheInk()
 		{
 			Click("pattCheck");
