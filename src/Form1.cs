@@ -415,20 +415,20 @@ namespace Tape
 			imgHeight = (int)(tapeData.width * 4);
 
 			Bitmap imgBmp = new Bitmap(imgWidth, imgHeight);
-			imgBmp.SetResolution((float)100, (float)100);
-			pictureImgBox.Image = (Image)imgBmp;
+			imgBmp.SetResolution(100f, 100f);
+			pictureImgBox.Image = imgBmp;
 			// Both boxes are given the same Bitmap instance, so anything drawn into it shows in
 			// both.
-			strPictureBox.Image = (Image)imgBmp;
+			strPictureBox.Image = imgBmp;
 
 			imgBmp = new Bitmap(DrawShowBox.Width, DrawShowBox.Height);
-			imgBmp.SetResolution((float)100, (float)100);
-			DrawShowBox.Image = (Image)imgBmp;
+			imgBmp.SetResolution(100f, 100f);
+			DrawShowBox.Image = imgBmp;
 			// DrawShowBox and savePicBox share this one bitmap object.
-			savePicBox.BackgroundImage = (Image)imgBmp;
+			savePicBox.BackgroundImage = imgBmp;
 
 			imgBmp = new Bitmap(imgWidth, imgHeight);
-			imgBmp.SetResolution((float)100, (float)100);
+			imgBmp.SetResolution(100f, 100f);
 
 			// With Millimeter units the fill rectangle below is length by width in millimetres,
 			// not pixels.
@@ -446,7 +446,7 @@ namespace Tape
 
 			
 			
-			workPictureBox.Image = (Image)imgBmp;
+			workPictureBox.Image = imgBmp;
 
 			g.Dispose();
 
@@ -468,7 +468,7 @@ namespace Tape
 			GridDraw();
 
 			Bitmap imgBmp = new Bitmap(DrawShowBox.BackgroundImage);
-			imgBmp.SetResolution((float)100, (float)100);
+			imgBmp.SetResolution(100f, 100f);
   
 			Graphics g = System.Drawing.Graphics.FromImage(imgBmp);
 			g.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
@@ -479,26 +479,23 @@ namespace Tape
 
 			// At 100 dpi one pixel is 0.254 mm. For example, pixel 100 gives 25.4 mm, which rounds
 			// to 25.
-			mousePointF.X = (float)Math.Round((double)(e.X*0.254f), 0);
-			mousePointF.Y = (float)Math.Round((double)(e.Y*0.254f), 0);
+			mousePointF.X = (float)Math.Round(e.X*0.254f, 0);
+			mousePointF.Y = (float)Math.Round(e.Y*0.254f, 0);
 
 			// Only the Y position in millimetres is shown, because the guide line is horizontal.
 			cursorPointText.Text = "描画位置：" + mousePointF.Y.ToString();
 
-			float f1 = (float)(mousePointF.X - Math.Round((double)mousePointF.X, 0));
-			float f2 = (float)(mousePointF.Y - Math.Round((double)mousePointF.Y, 0));
-
-			if(((float)mousePointF.X - (int)mousePointF.X) < 0.3){
+			if((mousePointF.X - (int)mousePointF.X) < 0.3){
 				mousePointF.X = (int)mousePointF.X;
 			}
-			if(((float)mousePointF.X - (int)mousePointF.X) > 0.3){
+			if((mousePointF.X - (int)mousePointF.X) > 0.3){
 				mousePointF.X = (int)mousePointF.X + 1;
 			}
 				
-			if(((float)mousePointF.Y - (int)mousePointF.Y) < 0.3){
+			if((mousePointF.Y - (int)mousePointF.Y) < 0.3){
 				mousePointF.Y = (int)mousePointF.Y;
 			}
-			if(((float)mousePointF.Y - (int)mousePointF.Y) > 0.3){
+			if((mousePointF.Y - (int)mousePointF.Y) > 0.3){
 				mousePointF.Y = (int)mousePointF.Y + 1;
 			}
 				
@@ -508,7 +505,7 @@ namespace Tape
 
 			// The grid that GridDraw just made is copied above, so it is let go here.
 			Image gridImage = DrawShowBox.BackgroundImage;
-			DrawShowBox.BackgroundImage = (Image)imgBmp;
+			DrawShowBox.BackgroundImage = imgBmp;
 			gridImage.Dispose();
 
 			g.Dispose();
@@ -525,18 +522,17 @@ namespace Tape
 			int hokanX, hokanY;
 			
 			Bitmap imgBmp = new Bitmap(DrawShowBox.Width, DrawShowBox.Height);
-			imgBmp.SetResolution((float)100, (float)100);
+			imgBmp.SetResolution(100f, 100f);
 		
 			Pen pen = new Pen(Color.White, 0.1f);
 			Pen pen1 = new Pen(Color.RoyalBlue, 0.1f);
 			pen1.DashStyle = DashStyle.DashDot;
-			Pen pen2 = new Pen(Color.Red, 0.1f);
 			Brush brush = new SolidBrush(Color.White);
 
 			Graphics g = System.Drawing.Graphics.FromImage(imgBmp);
 
-			width = (float)imgBmp.Width * (float)g.DpiX / 25.4F;
-			height = (float)imgBmp.Height * (float)g.DpiY / 25.4F;
+			width = imgBmp.Width * g.DpiX / 25.4F;
+			height = imgBmp.Height * g.DpiY / 25.4F;
 
 			g.FillRectangle(brush, 0, 0, width, height);
 			g.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
@@ -560,7 +556,7 @@ namespace Tape
 					pen = new Pen(Color.LightPink, 0.1f);
 				}
 
-				g.DrawLine(pen, (float)hokanX, 0, (float)hokanX, height);
+				g.DrawLine(pen, hokanX, 0, hokanX, height);
 				g.DrawLine(pen, 0, hokanY, imgBmp.Width, hokanY);
 
 				hokanY ++;
@@ -582,14 +578,13 @@ namespace Tape
 
 			// The grid shown before is let go; nothing else holds it.
 			Image gridImage = DrawShowBox.BackgroundImage;
-			DrawShowBox.BackgroundImage = (Image)imgBmp;
+			DrawShowBox.BackgroundImage = imgBmp;
 			if (gridImage != null)
 				gridImage.Dispose();
 
 			g.Dispose();
 			pen.Dispose();
 			pen1.Dispose();
-			pen2.Dispose();
 			brush.Dispose();
 		}
 		/// <summary>
@@ -602,18 +597,17 @@ namespace Tape
 			int hokanX, hokanY;
 			
 			Bitmap imgBmp = new Bitmap(workPictureBox.Width, workPictureBox.Height);
-			imgBmp.SetResolution((float)100, (float)100);
+			imgBmp.SetResolution(100f, 100f);
 		
 			Pen pen = new Pen(Color.White, 0.1f);
 			Pen pen1 = new Pen(Color.RoyalBlue, 0.1f);
 			pen1.DashStyle = DashStyle.DashDot;
-			Pen pen2 = new Pen(Color.Red, 0.1f);
 			Brush brush = new SolidBrush(Color.White);
 
 			Graphics g = System.Drawing.Graphics.FromImage(imgBmp);
 
-			width = (float)imgBmp.Width * (float)g.DpiX / 25.4F;
-			height = (float)imgBmp.Height * (float)g.DpiY / 25.4F;
+			width = imgBmp.Width * g.DpiX / 25.4F;
+			height = imgBmp.Height * g.DpiY / 25.4F;
 
 			g.FillRectangle(brush, 0, 0, width, height);
 			g.PageUnit = System.Drawing.GraphicsUnit.Millimeter;
@@ -631,13 +625,13 @@ namespace Tape
 					pen = new Pen(Color.LightPink, 0.1f);
 				}
 
-				g.DrawLine(pen, (float)hokanX, 0, (float)hokanX, height);
+				g.DrawLine(pen, hokanX, 0, hokanX, height);
 				g.DrawLine(pen, 0, hokanY, imgBmp.Width, hokanY);
 
 				hokanY ++;
 			}
 
-			workPictureBox.BackgroundImage = (Image)imgBmp;
+			workPictureBox.BackgroundImage = imgBmp;
 
 			g.Dispose();
 		}
@@ -671,7 +665,7 @@ namespace Tape
 			// position, and type 2 is a mirrored pair of linear gradients.
 			if (gradeType == 0){
 				LinearGradientBrush brush =	new LinearGradientBrush(rectF, color1, color2, 
-					(float)Int32.Parse(angleLabel.Text));
+					Int32.Parse(angleLabel.Text));
 
 				g.FillRectangle(brush, rectF);
 			}
@@ -707,18 +701,18 @@ namespace Tape
 				}
 
 				LinearGradientBrush firstBrush =	new LinearGradientBrush(firstRectF, color1, color2, 
-					(float)Int32.Parse(angleLabel.Text));
+					Int32.Parse(angleLabel.Text));
 
 				// The colours are swapped here so the second half runs back to the first colour,
 				// which gives a symmetric result.
 				LinearGradientBrush secondBrush =	new LinearGradientBrush(flashRectF, color2, color1, 
-					(float)Int32.Parse(angleLabel.Text));
+					Int32.Parse(angleLabel.Text));
 
 				g.FillRectangle(firstBrush, firstRectF);
 				g.FillRectangle(secondBrush, flashRectF);
 			}
 
-			gradetionPictureBox.Image = (Image)imgBmp;
+			gradetionPictureBox.Image = imgBmp;
 			
 			g.Dispose();
 		}
@@ -756,11 +750,11 @@ namespace Tape
 			int scaleInt = 100;
 			int divsInt = 10;
 
-			Color barColor08 =Color.Red;
-			Color barColor18 =Color.Blue;
+			Color leftArrowColor =Color.Red;
+			Color rightArrowColor =Color.Blue;
 
 			Bitmap imgBmp = new Bitmap(100, 16);
-			barPictureBox.Image = (Image)imgBmp;
+			barPictureBox.Image = imgBmp;
 
 			barPictureBox.Width = imgBmp.Width;
 
@@ -773,7 +767,7 @@ namespace Tape
 
       g.FillRectangle(brush, rectF);
 
-			barPictureBox.BackgroundImage = (Image)imgBmp;
+			barPictureBox.BackgroundImage = imgBmp;
 
 			//レベル用ボタンを作る
 			g.Dispose();
@@ -790,13 +784,13 @@ namespace Tape
 			point[2] = new Point(point[1].X - 4, imgBmp.Height/2);
 			point[3] = new Point(point[1].X, imgBmp.Height-1);
 
-			Brush brushM = new SolidBrush(barColor08);
-			g.FillPolygon(brushM, point);
+			Brush leftArrowBrush = new SolidBrush(leftArrowColor);
+			g.FillPolygon(leftArrowBrush, point);
 
-		  	leftButton.Image = (Image)imgBmp;
+		  	leftButton.Image = imgBmp;
 
 			g.Dispose();
-			brushM.Dispose();
+			leftArrowBrush.Dispose();
 			imgBmp = new Bitmap(14, 14);
 			g = System.Drawing.Graphics.FromImage(imgBmp);
 
@@ -807,15 +801,15 @@ namespace Tape
 			point[2] = new Point(point[0].X, imgBmp.Height-1);
 			point[3] = new Point(point[0].X + 4, imgBmp.Height/2);
 
-			Brush brushR = new SolidBrush(barColor18);
-			g.FillPolygon(brushR, point);
+			Brush rightArrowBrush = new SolidBrush(rightArrowColor);
+			g.FillPolygon(rightArrowBrush, point);
 
-			rightButton.Image = (Image)imgBmp;
+			rightButton.Image = imgBmp;
 
 			//目盛を作る
 
 			g.Dispose();
-			brushR.Dispose();
+			rightArrowBrush.Dispose();
 			imgBmp = new Bitmap(scaleLabel.Width, scaleLabel.Height);
 			g = System.Drawing.Graphics.FromImage(imgBmp);
 
@@ -827,7 +821,7 @@ namespace Tape
 				g.DrawLine(pen, inteX*i, 0, inteX*i, scaleLabel.Height);
 			}
 			g.DrawLine(pen, scaleLabel.Width -2 ,0, scaleLabel.Width -2, scaleLabel.Height);
-			scaleLabel.Image = (Image)imgBmp;
+			scaleLabel.Image = imgBmp;
 
 			g.Dispose();
 			pen.Dispose();
@@ -838,7 +832,7 @@ namespace Tape
 				DrawBar();
 			}else{
 				Bitmap imgBmp2 = new Bitmap(100, 16);
-				barPictureBox.Image = (Image)imgBmp2;
+				barPictureBox.Image = imgBmp2;
 			}
 		}
 	}
