@@ -29,8 +29,8 @@ namespace Tape
                 allRadioButton.Checked = false;
                 twotoneRadioButton.Checked = true;
             }
-            lineColorPanel.BackColor = Color.FromArgb((int)tapeData.lineColorPanel_R, (int)tapeData.lineColorPanel_G, (int)tapeData.lineColorPanel_B);
-            allColorPanel.BackColor = Color.FromArgb((int)tapeData.allFaceColorPanel_R, (int)tapeData.allFaceColorPanel_G, (int)tapeData.allFaceColorPanel_B);
+            lineColorPanel.BackColor = Color.FromArgb(tapeData.lineColorPanel_R, tapeData.lineColorPanel_G, tapeData.lineColorPanel_B);
+            allColorPanel.BackColor = Color.FromArgb(tapeData.allFaceColorPanel_R, tapeData.allFaceColorPanel_G, tapeData.allFaceColorPanel_B);
 
             if (selectFace == 0)
             {
@@ -44,8 +44,8 @@ namespace Tape
                 // The stored rotation has the opposite sign to the control, so it is negated on
                 // the way in.
                 rotateUpDown.Value = (decimal)(tapeData.pattRotate * -1);
-                patternColor1Panel.BackColor = Color.FromArgb((int)tapeData.patternColor1Panel_A, (int)tapeData.patternColor1Panel_R, (int)tapeData.patternColor1Panel_G, (int)tapeData.patternColor1Panel_B);
-                patternColor2Panel.BackColor = Color.FromArgb((int)tapeData.patternColor2Panel_R, (int)tapeData.patternColor2Panel_G, (int)tapeData.patternColor2Panel_B);
+                patternColor1Panel.BackColor = Color.FromArgb(tapeData.patternColor1Panel_A, tapeData.patternColor1Panel_R, tapeData.patternColor1Panel_G, tapeData.patternColor1Panel_B);
+                patternColor2Panel.BackColor = Color.FromArgb(tapeData.patternColor2Panel_R, tapeData.patternColor2Panel_G, tapeData.patternColor2Panel_B);
 
                 // OVSelect must be set before PatChenge, because PatChenge draws the pattern
                 // preview for the face it names: false for the upper faces, true for face 2.
@@ -78,8 +78,8 @@ namespace Tape
                         centerRadioButton.Checked = true;
                         break;
                 }
-                gradetionColor1Panel.BackColor = Color.FromArgb((int)tapeData.gradeColor1Panel_R, (int)tapeData.gradeColor1Panel_G, (int)tapeData.gradeColor1Panel_B);
-                gradetionColor2Panel.BackColor = Color.FromArgb((int)tapeData.gradeColor2Panel_R, (int)tapeData.gradeColor2Panel_G, (int)tapeData.gradeColor2Panel_B);
+                gradetionColor1Panel.BackColor = Color.FromArgb(tapeData.gradeColor1Panel_R, tapeData.gradeColor1Panel_G, tapeData.gradeColor1Panel_B);
+                gradetionColor2Panel.BackColor = Color.FromArgb(tapeData.gradeColor2Panel_R, tapeData.gradeColor2Panel_G, tapeData.gradeColor2Panel_B);
                 // The dial and the grid are both redrawn, so either one shows the stored value
                 // when the gradient type switches panels.
                 RoundSelectDraw(tapeData.gradeAngle);
@@ -102,8 +102,8 @@ namespace Tape
                 rotateUpDown.Value = (decimal)(tapeData.pattRotate * -1);
                 angleLabel.Text = rotateUpDown.Value.ToString();
 
-                patternColor1Panel.BackColor = Color.FromArgb((int)tapeData.patternColor1Panel_A, (int)tapeData.patternColor1Panel_R, (int)tapeData.patternColor1Panel_G, (int)tapeData.patternColor1Panel_B);
-                patternColor2Panel.BackColor = Color.FromArgb((int)tapeData.patternColor2Panel_R, (int)tapeData.patternColor2Panel_G, (int)tapeData.patternColor2Panel_B);
+                patternColor1Panel.BackColor = Color.FromArgb(tapeData.patternColor1Panel_A, tapeData.patternColor1Panel_R, tapeData.patternColor1Panel_G, tapeData.patternColor1Panel_B);
+                patternColor2Panel.BackColor = Color.FromArgb(tapeData.patternColor2Panel_R, tapeData.patternColor2Panel_G, tapeData.patternColor2Panel_B);
 
                 OVSelect = false;
                 PatChenge();
@@ -130,13 +130,13 @@ namespace Tape
                         centerRadioButton.Checked = true;
                         break;
                 }
-                gradetionColor1Panel.BackColor = Color.FromArgb((int)tapeData.gradeColor1Panel_R, (int)tapeData.gradeColor1Panel_G, (int)tapeData.gradeColor1Panel_B);
-                gradetionColor2Panel.BackColor = Color.FromArgb((int)tapeData.gradeColor2Panel_R, (int)tapeData.gradeColor2Panel_G, (int)tapeData.gradeColor2Panel_B);
+                gradetionColor1Panel.BackColor = Color.FromArgb(tapeData.gradeColor1Panel_R, tapeData.gradeColor1Panel_G, tapeData.gradeColor1Panel_B);
+                gradetionColor2Panel.BackColor = Color.FromArgb(tapeData.gradeColor2Panel_R, tapeData.gradeColor2Panel_G, tapeData.gradeColor2Panel_B);
                 RoundSelectDraw(tapeData.gradeAngle);
                 GridSelectPosDraw(tapeData.gradePost);
                 InitializeGradetion();
                 // Only face 1 loads overColorPanel.
-                overColorPanel.BackColor = Color.FromArgb((int)tapeData.overFaceColorPanel_R, (int)tapeData.overFaceColorPanel_G, (int)tapeData.overFaceColorPanel_B);
+                overColorPanel.BackColor = Color.FromArgb(tapeData.overFaceColorPanel_R, tapeData.overFaceColorPanel_G, tapeData.overFaceColorPanel_B);
             }
             // Face 2 reads only under* fields.
             if (selectFace == 2)
@@ -151,8 +151,8 @@ namespace Tape
                 rotateUpDown.Value = (decimal)(tapeData.underPattRotate * -1);
                 angleLabel.Text = rotateUpDown.Value.ToString();
 
-                patternColor1Panel.BackColor = Color.FromArgb((int)tapeData.underPatternColor1Panel_A, (int)tapeData.underPatternColor1Panel_R, (int)tapeData.underPatternColor1Panel_G, (int)tapeData.underPatternColor1Panel_B);
-                patternColor2Panel.BackColor = Color.FromArgb((int)tapeData.underPatternColor2Panel_R, (int)tapeData.underPatternColor2Panel_G, (int)tapeData.underPatternColor2Panel_B);
+                patternColor1Panel.BackColor = Color.FromArgb(tapeData.underPatternColor1Panel_A, tapeData.underPatternColor1Panel_R, tapeData.underPatternColor1Panel_G, tapeData.underPatternColor1Panel_B);
+                patternColor2Panel.BackColor = Color.FromArgb(tapeData.underPatternColor2Panel_R, tapeData.underPatternColor2Panel_G, tapeData.underPatternColor2Panel_B);
 
                 OVSelect = true;
                 PatChenge();
@@ -180,8 +180,8 @@ namespace Tape
                         centerRadioButton.Checked = true;
                         break;
                 }
-                gradetionColor1Panel.BackColor = Color.FromArgb((int)tapeData.underGradeColor1Panel_R, (int)tapeData.underGradeColor1Panel_G, (int)tapeData.underGradeColor1Panel_B);
-                gradetionColor2Panel.BackColor = Color.FromArgb((int)tapeData.underGradeColor2Panel_R, (int)tapeData.underGradeColor2Panel_G, (int)tapeData.underGradeColor2Panel_B);
+                gradetionColor1Panel.BackColor = Color.FromArgb(tapeData.underGradeColor1Panel_R, tapeData.underGradeColor1Panel_G, tapeData.underGradeColor1Panel_B);
+                gradetionColor2Panel.BackColor = Color.FromArgb(tapeData.underGradeColor2Panel_R, tapeData.underGradeColor2Panel_G, tapeData.underGradeColor2Panel_B);
                 RoundSelectDraw(tapeData.underGradeAngle);
                 GridSelectPosDraw(tapeData.underGradePost);
                 InitializeGradetion();
@@ -226,38 +226,38 @@ namespace Tape
         private void HScrollBar_ValueChanged(object sender, EventArgs e)
         {
             int value = this.hScrollBar.Value;
-            int num2 = value * 15;
-            this.angleLabel.Text = num2.ToString();
-            RoundSelectDraw(num2);
+            int angle = value * 15;
+            this.angleLabel.Text = angle.ToString();
+            RoundSelectDraw(angle);
             if (value < 0)
             {
-                num2 = 345;
-                this.angleLabel.Text = num2.ToString();
-                RoundSelectDraw(num2);
-                this.hScrollBar.Value = 0x17;
+                angle = 345;
+                this.angleLabel.Text = angle.ToString();
+                RoundSelectDraw(angle);
+                this.hScrollBar.Value = 23;
             }
             if (value == -1)
             {
-                num2 = 345;
-                this.angleLabel.Text = num2.ToString();
-                RoundSelectDraw(num2);
-                this.hScrollBar.Value = 0x17;
+                angle = 345;
+                this.angleLabel.Text = angle.ToString();
+                RoundSelectDraw(angle);
+                this.hScrollBar.Value = 23;
             }
-            if (value == 0x18)
+            if (value == 24)
             {
-                num2 = 0;
-                this.angleLabel.Text = num2.ToString();
-                RoundSelectDraw(num2);
+                angle = 0;
+                this.angleLabel.Text = angle.ToString();
+                RoundSelectDraw(angle);
                 this.hScrollBar.Value = 0;
             }
             // Faces 0 and 1 share gradeAngle; face 2 has its own, as with the dial.
-            if (!(selectFace > 1))
+            if (selectFace <= 1)
             {
-                tapeData.gradeAngle = num2;
+                tapeData.gradeAngle = angle;
             }
             else
             {
-                tapeData.underGradeAngle = num2;
+                tapeData.underGradeAngle = angle;
             }
             InitializeGradetion();
         }
@@ -269,56 +269,55 @@ namespace Tape
         public void RoundSelectDraw(int angle)
         {
             this.angleLabel.Text = angle.ToString();
-            new Pen(Color.DarkGray, 1f);
             Pen pen = new Pen(Color.DarkGray, 1f);
-            Pen pen2 = new Pen(Color.Orange, 2f);
-            Pen pen3 = new Pen(Color.RoyalBlue, 2f);
+            Pen selectedPen = new Pen(Color.Orange, 2f);
+            Pen markPen = new Pen(Color.RoyalBlue, 2f);
             Brush brush = new SolidBrush(Color.Black);
-            Brush brush2 = new SolidBrush(this.roundSelectPanel.BackColor);
+            Brush coverBrush = new SolidBrush(this.roundSelectPanel.BackColor);
             Bitmap image = new Bitmap(this.roundSelectPanel.Width, this.roundSelectPanel.Height, PixelFormat.Format32bppArgb);
             Graphics graphics = Graphics.FromImage(image);
             // Spokes are drawn from the bitmap centre, and the first spoke points left at 0°. Each
             // RotateTransform turns the next spoke 15° further.
-            graphics.TranslateTransform((float)(image.Width / 2), (float)(image.Height / 2));
+            graphics.TranslateTransform(image.Width / 2, image.Height / 2);
             for (float i = 0f; i < 24f; i += 1f)
             {
-                Pen pen4;
-                switch (((int)i * 0xf))
+                Pen spokePen;
+                switch ((int)i * 15)
                 {
                     case 0:
-                    case 0x2d:
+                    case 45:
                     case 90:
-                    case 0x87:
+                    case 135:
                     case 180:
-                    case 0xe1:
+                    case 225:
                     case 270:
-                    case 0x13b:
-                        pen4 = pen3;
+                    case 315:
+                        spokePen = markPen;
                         break;
 
                     default:
-                        pen4 = pen;
+                        spokePen = pen;
                         break;
                 }
                 if ((i * 15f) == angle)
                 {
-                    pen4 = pen2;
+                    spokePen = selectedPen;
                 }
-                graphics.DrawLine(pen4, 0, 0, -32, 0);
+                graphics.DrawLine(spokePen, 0, 0, -32, 0);
                 graphics.RotateTransform(15f);
             }
             graphics.ResetTransform();
             // The cover discs use fixed coordinates centred at (32,32), so they line up with the
             // spokes only when the panel is 64 pixels square. The outer disc, 48 wide, in the
             // panel colour leaves only the spoke tips visible. The inner black disc is 32 wide.
-            graphics.FillEllipse(brush2, 8, 8, 0x30, 0x30);
-            graphics.FillEllipse(brush, 0x10, 0x10, 0x20, 0x20);
+            graphics.FillEllipse(coverBrush, 8, 8, 48, 48);
+            graphics.FillEllipse(brush, 16, 16, 32, 32);
             graphics.Dispose();
             pen.Dispose();
-            pen2.Dispose();
-            pen3.Dispose();
+            selectedPen.Dispose();
+            markPen.Dispose();
             brush.Dispose();
-            brush2.Dispose();
+            coverBrush.Dispose();
             // The dial drawn before is let go; nothing else holds it.
             Image lastImage = this.roundSelectPanel.BackgroundImage;
             this.roundSelectPanel.BackgroundImage = image;
@@ -335,19 +334,18 @@ namespace Tape
         /// </summary>
         public void DrawBar()
         {
-            Bitmap image = new Bitmap(100, 0x10);
+            Bitmap image = new Bitmap(100, 16);
             if (this.level == 0)
             {
                 this.barPictureBox.Image = image;
             }
             else
             {
-                Color paleTurquoise = Color.PaleTurquoise;
                 int width = this.barPictureBox.Width / this.segment;
                 Graphics graphics = Graphics.FromImage(image);
-                Rectangle rect = new Rectangle(0, 0, width * this.level, 0x10);
+                Rectangle rect = new Rectangle(0, 0, width * this.level, 16);
                 // An angle of 90° runs the shading from top to bottom.
-                LinearGradientBrush brush = new LinearGradientBrush(rect, paleTurquoise, Color.DimGray, 90f);
+                LinearGradientBrush brush = new LinearGradientBrush(rect, Color.PaleTurquoise, Color.DimGray, 90f);
                 graphics.FillRectangle(brush, rect);
                 this.barPictureBox.Image = image;
                 graphics.Dispose();
@@ -362,46 +360,46 @@ namespace Tape
         /// </summary>
         public PointF SelectPosToPointF(int pos, RectangleF rect)
         {
-            PointF tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
+            PointF point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
             switch (pos)
             {
                 case 0:
-                    tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
+                    point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
                     break;
 
                 case 1:
-                    tf = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 3f));
+                    point = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 3f));
                     break;
 
                 case 2:
-                    tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 3f));
+                    point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 3f));
                     break;
 
                 case 3:
-                    tf = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 3f));
+                    point = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 3f));
                     break;
 
                 case 4:
-                    tf = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 2f));
+                    point = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 2f));
                     break;
 
                 case 5:
-                    tf = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 2f));
+                    point = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 2f));
                     break;
 
                 case 6:
-                    tf = new PointF(rect.Left + (rect.Width / 3f), rect.Top + ((rect.Height / 3f) * 2f));
+                    point = new PointF(rect.Left + (rect.Width / 3f), rect.Top + ((rect.Height / 3f) * 2f));
                     break;
 
                 case 7:
-                    tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + ((rect.Height / 3f) * 2f));
+                    point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + ((rect.Height / 3f) * 2f));
                     break;
 
                 case 8:
-                    tf = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + ((rect.Height / 3f) * 2f));
+                    point = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + ((rect.Height / 3f) * 2f));
                     break;
             }
-            return tf;
+            return point;
         }
 
         /// <summary>
@@ -410,46 +408,46 @@ namespace Tape
         /// </summary>
         public PointF SelectPosToPointF2(int pos, RectangleF rect)
         {
-            PointF tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
+            PointF point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
             switch (pos)
             {
                 case 0:
-                    tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
+                    point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 2f));
                     break;
 
                 case 1:
-                    tf = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 5f));
+                    point = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 5f));
                     break;
 
                 case 2:
-                    tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 5f));
+                    point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + (rect.Height / 5f));
                     break;
 
                 case 3:
-                    tf = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 5f));
+                    point = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 5f));
                     break;
 
                 case 4:
-                    tf = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 2f));
+                    point = new PointF(rect.Left + (rect.Width / 3f), rect.Top + (rect.Height / 2f));
                     break;
 
                 case 5:
-                    tf = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 2f));
+                    point = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + (rect.Height / 2f));
                     break;
 
                 case 6:
-                    tf = new PointF(rect.Left + (rect.Width / 3f), rect.Top + ((rect.Height / 8f) * 5f));
+                    point = new PointF(rect.Left + (rect.Width / 3f), rect.Top + ((rect.Height / 8f) * 5f));
                     break;
 
                 case 7:
-                    tf = new PointF(rect.Left + (rect.Width / 2f), rect.Top + ((rect.Height / 8f) * 5f));
+                    point = new PointF(rect.Left + (rect.Width / 2f), rect.Top + ((rect.Height / 8f) * 5f));
                     break;
 
                 case 8:
-                    tf = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + ((rect.Height / 8f) * 5f));
+                    point = new PointF(rect.Left + ((rect.Width / 3f) * 2f), rect.Top + ((rect.Height / 8f) * 5f));
                     break;
             }
-            return tf;
+            return point;
         }
 
         /// <summary>
@@ -462,74 +460,74 @@ namespace Tape
         {
             // The current angle is read back from the label, so the label must always hold an
             // integer. RoundSelectDraw keeps it that way.
-            int num = int.Parse(this.angleLabel.Text);
+            int angle = int.Parse(this.angleLabel.Text);
             if ((e.X < (this.roundSelectPanel.Width / 2)) && (e.Y > (this.roundSelectPanel.Height / 2)))
             {
-                if (num < 0x10e)
+                if (angle < 270)
                 {
-                    num = 270;
+                    angle = 270;
                 }
                 else
                 {
-                    num += 15;
+                    angle += 15;
                 }
-                if (num > 345)
+                if (angle > 345)
                 {
-                    num = 0;
+                    angle = 0;
                 }
             }
             if ((e.X > (this.roundSelectPanel.Width / 2)) && (e.Y < (this.roundSelectPanel.Height / 2)))
             {
-                if (num < 90)
+                if (angle < 90)
                 {
-                    num = 90;
+                    angle = 90;
                 }
                 else
                 {
-                    num += 15;
+                    angle += 15;
                 }
-                if (num > 180)
+                if (angle > 180)
                 {
-                    num = 90;
+                    angle = 90;
                 }
             }
             if ((e.X < (this.roundSelectPanel.Width / 2)) && (e.Y < (this.roundSelectPanel.Height / 2)))
             {
-                if (num > 75)
+                if (angle > 75)
                 {
-                    num = 0;
+                    angle = 0;
                 }
                 else
                 {
-                    num += 15;
+                    angle += 15;
                 }
             }
             if ((e.X > (this.roundSelectPanel.Width / 2)) && (e.Y > (this.roundSelectPanel.Height / 2)))
             {
-                if (num > 0xff)
+                if (angle > 255)
                 {
-                    num = 180;
+                    angle = 180;
                 }
                 else
                 {
-                    num += 15;
+                    angle += 15;
                 }
-                if (num < 180)
+                if (angle < 180)
                 {
-                    num = 180;
+                    angle = 180;
                 }
             }
-            this.angleLabel.Text = num.ToString();
+            this.angleLabel.Text = angle.ToString();
             // Faces 0 and 1 share gradeAngle; face 2 has its own.
-            if (!(selectFace > 1))
+            if (selectFace <= 1)
             {
-                tapeData.gradeAngle = num;
+                tapeData.gradeAngle = angle;
             }
             else
             {
-                tapeData.underGradeAngle = num;
+                tapeData.underGradeAngle = angle;
             }
-            RoundSelectDraw(num);
+            RoundSelectDraw(angle);
             InitializeGradetion();
         }
 
@@ -540,57 +538,57 @@ namespace Tape
         /// </summary>
         private void PosSelectPanel_MouseClick(object sender, MouseEventArgs e)
         {
-            int num = 0;
+            int pos = 0;
             int width = this.posSelectPanel.Width / 3;
             int height = this.posSelectPanel.Height / 3;
-            int num4 = e.X / width;
-            int num5 = e.Y / height;
-            if ((num4 == 0) && (num5 == 0))
+            int column = e.X / width;
+            int row = e.Y / height;
+            if ((column == 0) && (row == 0))
             {
-                num = 1;
+                pos = 1;
             }
-            if ((num4 == 1) && (num5 == 0))
+            if ((column == 1) && (row == 0))
             {
-                num = 2;
+                pos = 2;
             }
-            if ((num4 == 2) && (num5 == 0))
+            if ((column == 2) && (row == 0))
             {
-                num = 3;
+                pos = 3;
             }
-            if ((num4 == 0) && (num5 == 1))
+            if ((column == 0) && (row == 1))
             {
-                num = 4;
+                pos = 4;
             }
-            if ((num4 == 1) && (num5 == 1))
+            if ((column == 1) && (row == 1))
             {
-                num = 0;
+                pos = 0;
             }
-            if ((num4 == 2) && (num5 == 1))
+            if ((column == 2) && (row == 1))
             {
-                num = 5;
+                pos = 5;
             }
-            if ((num4 == 0) && (num5 == 2))
+            if ((column == 0) && (row == 2))
             {
-                num = 6;
+                pos = 6;
             }
-            if ((num4 == 1) && (num5 == 2))
+            if ((column == 1) && (row == 2))
             {
-                num = 7;
+                pos = 7;
             }
-            if ((num4 == 2) && (num5 == 2))
+            if ((column == 2) && (row == 2))
             {
-                num = 8;
+                pos = 8;
             }
             // Faces 0 and 1 share gradePost; face 2 has its own.
-            if (!(selectFace > 1))
+            if (selectFace <= 1)
             {
-                tapeData.gradePost = num;
+                tapeData.gradePost = pos;
             }
             else
             {
-                tapeData.underGradePost = num;
+                tapeData.underGradePost = pos;
             }
-            GridSelectPosDraw(num);
+            GridSelectPosDraw(pos);
             InitializeGradetion();
         }
 
@@ -654,7 +652,7 @@ namespace Tape
                     y = (this.posSelectPanel.Height / 3) * 2;
                     break;
             }
-            RectangleF rect = new RectangleF(x, y, (float)(this.posSelectPanel.Width / 3), (float)(this.posSelectPanel.Height / 3));
+            RectangleF rect = new RectangleF(x, y, this.posSelectPanel.Width / 3, this.posSelectPanel.Height / 3);
             graphics.FillRectangle(brush, rect);
             for (int i = 0; i <= this.posSelectPanel.Width; i += this.posSelectPanel.Width / 3)
             {
@@ -684,7 +682,7 @@ namespace Tape
         {
             if (centerRadioButton.Checked)
             {
-                if (!(selectFace > 1))
+                if (selectFace <= 1)
                 {
                     tapeData.gradeType = 1;
                     tapeData.gradePost = 0;
@@ -709,7 +707,7 @@ namespace Tape
         {
             if (overRadioButton.Checked)
             {
-                if (!(selectFace > 1))
+                if (selectFace <= 1)
                 {
                     tapeData.gradeType = 0;
                     tapeData.gradeAngle = 0;
@@ -734,7 +732,7 @@ namespace Tape
         {
             if (this.symetoryRadioButton.Checked)
             {
-                if (!(selectFace > 1))
+                if (selectFace <= 1)
                 {
                     tapeData.gradeType = 2;
                     tapeData.gradeAngle = 0;
