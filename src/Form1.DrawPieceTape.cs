@@ -14,9 +14,9 @@ namespace Tape {
         /// Brushes that one case does not use are still built here.
         /// </summary>
         private void DrawPieceTape() {
-            var brush1 = new SolidBrush(Color.FromArgb(tapeData.allFaceColorPanel_R, tapeData.allFaceColorPanel_G, tapeData.allFaceColorPanel_B));
-            var brush2 = new SolidBrush(Color.FromArgb(tapeData.overFaceColorPanel_R, tapeData.overFaceColorPanel_G, tapeData.overFaceColorPanel_B));
-            var brush3 = new SolidBrush(Color.FromArgb(tapeData.underFaceColorPanel_R, tapeData.underFaceColorPanel_G, tapeData.underFaceColorPanel_B));
+            var allColorBrush = new SolidBrush(Color.FromArgb(tapeData.allFaceColorPanel_R, tapeData.allFaceColorPanel_G, tapeData.allFaceColorPanel_B));
+            var overColorBrush = new SolidBrush(Color.FromArgb(tapeData.overFaceColorPanel_R, tapeData.overFaceColorPanel_G, tapeData.overFaceColorPanel_B));
+            var underColorBrush = new SolidBrush(Color.FromArgb(tapeData.underFaceColorPanel_R, tapeData.underFaceColorPanel_G, tapeData.underFaceColorPanel_B));
             var color1 = Color.FromArgb(tapeData.gradeColor1Panel_R, tapeData.gradeColor1Panel_G, tapeData.gradeColor1Panel_B);
             var color2 = Color.FromArgb(tapeData.gradeColor2Panel_R, tapeData.gradeColor2Panel_G, tapeData.gradeColor2Panel_B);
             var color3 = Color.FromArgb(tapeData.underGradeColor1Panel_R, tapeData.underGradeColor1Panel_G, tapeData.underGradeColor1Panel_B);
@@ -56,14 +56,14 @@ namespace Tape {
 
             switch (tapeData.paintSelect) {
                 case 0:
-                    graphics.FillRectangle(brush1, rectOneEntire);
+                    graphics.FillRectangle(allColorBrush, rectOneEntire);
                     break;
                 case 1:
                     // gradeType 0 is one linear gradient across the whole tape, 2 is a mirrored
                     // pair of gradients, and 1 is a radial fill from a chosen centre point. Other
                     // values leave the bitmap unfilled in this case.
                     if (tapeData.gradeType == 0 || tapeData.gradeType == 2) {
-                        var rectF1 = new RectangleF(0f, 0f, length, width);
+                        var gradientRect = new RectangleF(0f, 0f, length, width);
                         var rectOne1 = new RectangleF(0f, 0f, length / 2f, width);
                         // The second half starts 0.25 mm before the midpoint, so it overlaps the
                         // first half. This keeps a gap from showing where the two halves meet.
@@ -79,7 +79,7 @@ namespace Tape {
 
                         // int.Parse throws FormatException if angleLabel holds anything but an
                         // integer. The angle is in degrees, measured clockwise from the x axis.
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF1, color1, color2, int.Parse(angleLabel.Text));
+                        var linearGradientBrush1 = new LinearGradientBrush(gradientRect, color1, color2, int.Parse(angleLabel.Text));
                         var linearGradientBrush2 = new LinearGradientBrush(rectOne1, color1, color2, int.Parse(angleLabel.Text));
                         // The colours are swapped for the second half, so each half runs from
                         // color1 at its outer end to color2 at the middle. This gives the mirrored
@@ -99,20 +99,18 @@ namespace Tape {
                         // The number in gradetionPosLabel goes to SelectPosToPointF2, and the
                         // point it returns for this rectangle becomes the gradient's centre.
                         // int.Parse throws if the label is not an integer.
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
                         graphicsPath.AddRectangle(rect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rect);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, rect);
                         pathGradientBrush.CenterColor = color1;
                         // With one surround colour, every point on the rectangle's edge gets
                         // color2, fading into color1 at the centre point.
                         pathGradientBrush.SurroundColors = new[] {
                             color2
                         };
-                        var brush = pathGradientBrush;
-                        graphics.FillRectangle(brush, 0.0f, 0.0f, length, width);
+                        graphics.FillRectangle(pathGradientBrush, 0.0f, 0.0f, length, width);
                         graphicsPath.Dispose();
                     }
 
@@ -125,7 +123,7 @@ namespace Tape {
                         patternImgBox.BackgroundImage = backupPattBox.Image;
                     }
 
-                    var rectF2 = new RectangleF(0f, 0f, length, width);
+                    var tapeRect = new RectangleF(0f, 0f, length, width);
 
                     // The brush transform scales each tile by pattSize on both axes.
                     // RotateTransform then prepends the rotation in degrees, so the tile is
@@ -135,128 +133,127 @@ namespace Tape {
                     };
 
                     textureBrush1.RotateTransform(tapeData.pattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF2);
+                    graphics.FillRectangle(textureBrush1, tapeRect);
                     break;
                 case 3:
-                    var width1 = pictureImgBox.Image.Width;
-                    var height1 = pictureImgBox.Image.Height;
+                    var photoWidth = pictureImgBox.Image.Width;
+                    var photoHeight = pictureImgBox.Image.Height;
                     // The source rectangle is the whole photo, in pixels, as the
                     // GraphicsUnit.Pixel argument below states.
-                    var rect1 = new RectangleF(0f, 0f, (float)pictureImgBox.Image.Width, (float)pictureImgBox.Image.Height);
+                    var photoRect = new RectangleF(0f, 0f, pictureImgBox.Image.Width, pictureImgBox.Image.Height);
 
                     if (tapeData.PicRotate == 1) {
                         // When PicRotate is 1 the ratio is inverted. For example, the same 400 by
                         // 100 photo on a 12 mm tape gives 100 / 400 × 12 = 3 mm. The photo is
                         // then drawn turned a quarter to the left, as 左回転 turns it, so that it
                         // fills that shape without being squashed.
-                        tapeData.length = height1 / (float)width1 * tapeData.width;
+                        tapeData.length = photoHeight / (float)photoWidth * tapeData.width;
                         tapeData.length = Math.Min(Math.Max(tapeData.length, (float)lengthNumeric.Minimum), (float)lengthNumeric.Maximum);
                         lengthNumeric.Value = (Decimal)tapeData.length;
-                        rect1 = new RectangleF(0f, 0f, (float)pictureImgBox.Image.Width, (float)pictureImgBox.Image.Height);
-                        graphics.DrawImage(pictureImgBox.Image, new[] { new PointF(0f, tapeData.width), new PointF(0f, 0f), new PointF(tapeData.length, tapeData.width) }, rect1, GraphicsUnit.Pixel);
+                        photoRect = new RectangleF(0f, 0f, pictureImgBox.Image.Width, pictureImgBox.Image.Height);
+                        graphics.DrawImage(pictureImgBox.Image, new[] { new PointF(0f, tapeData.width), new PointF(0f, 0f), new PointF(tapeData.length, tapeData.width) }, photoRect, GraphicsUnit.Pixel);
                         break;
                     }
 
                     // The destination uses the length derived before the bitmap was sized.
-                    rectF2 = new RectangleF(0f, 0f, tapeData.length, tapeData.width);
-                    graphics.DrawImage(pictureImgBox.Image, rectF2, rect1, GraphicsUnit.Pixel);
+                    tapeRect = new RectangleF(0f, 0f, tapeData.length, tapeData.width);
+                    graphics.DrawImage(pictureImgBox.Image, tapeRect, photoRect, GraphicsUnit.Pixel);
                     break;
                 case 4:
                     // The checkboxes are tested in order: half, then one, then two. Each checked
                     // layout paints over the one before, so a later layout covers an earlier one.
                     if (halfCheckBox.Checked) {
-                        graphics.FillRectangle(brush2, halfOVRectF);
-                        graphics.FillRectangle(brush3, halfUNRectF);
+                        graphics.FillRectangle(overColorBrush, halfOVRectF);
+                        graphics.FillRectangle(underColorBrush, halfUNRectF);
                     }
 
                     if (oneCheckBox.Checked) {
-                        graphics.FillRectangle(brush2, thirdOVRectF);
-                        graphics.FillRectangle(brush3, thirdUNRectF);
+                        graphics.FillRectangle(overColorBrush, thirdOVRectF);
+                        graphics.FillRectangle(underColorBrush, thirdUNRectF);
                     }
 
                     if (twoCheckBox.Checked) {
-                        graphics.FillRectangle(brush2, thirdsOVRectF);
-                        graphics.FillRectangle(brush3, thirdsUNRectF);
+                        graphics.FillRectangle(overColorBrush, thirdsOVRectF);
+                        graphics.FillRectangle(underColorBrush, thirdsUNRectF);
                     }
 
                     break;
                 case 5:
                     // The half layout is the default. When more than one checkbox is set, the last
                     // checked one in the order half, one, two sets the bands.
-                    var rectF3 = halfOVRectF;
-                    var rectF4 = halfUNRectF;
-                    var zero1 = new RectangleF(0f, tapeData.width / 2f, tapeData.length / 2f, tapeData.width / 2f);
-                    var zero2 = new RectangleF(tapeData.length / 2f, tapeData.width / 2f, tapeData.length / 2f, tapeData.width / 2f);
+                    var overRect = halfOVRectF;
+                    var underRect = halfUNRectF;
+                    var underMirrorRect1 = new RectangleF(0f, tapeData.width / 2f, tapeData.length / 2f, tapeData.width / 2f);
+                    var underMirrorRect2 = new RectangleF(tapeData.length / 2f, tapeData.width / 2f, tapeData.length / 2f, tapeData.width / 2f);
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
-                        // zero1 and zero2 split the lower band into halves for the mirrored
-                        // gradient. At 90 and 270 degrees the split is top and bottom instead.
-                        zero1 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        zero2 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
+                        // underMirrorRect1 and underMirrorRect2 split the lower band into halves
+                        // for the mirrored gradient. At 90 and 270 degrees the split is top and
+                        // bottom instead.
+                        underMirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        underMirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            zero1 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            zero2 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            underMirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            underMirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
-                        zero1 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        zero2 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
+                        underMirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        underMirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            zero1 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            zero2 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            underMirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            underMirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
-                        zero1 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        zero2 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
+                        underMirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        underMirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            zero1 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            zero2 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            underMirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            underMirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
-                    // The upper band is filled with solid brush2 first. The lower band then gets
-                    // the gradient made from color3 and color4.
-                    graphics.FillRectangle(brush2, rectF3);
+                    // The upper band is filled with solid overColorBrush first. The lower band
+                    // then gets the gradient made from color3 and color4.
+                    graphics.FillRectangle(overColorBrush, overRect);
 
                     if (tapeData.underGradeType == 0 || tapeData.underGradeType == 2) {
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF4, color3, color4, int.Parse(angleLabel.Text));
-                        var linearGradientBrush2 = new LinearGradientBrush(zero1, color3, color4, int.Parse(angleLabel.Text));
+                        var linearGradientBrush1 = new LinearGradientBrush(underRect, color3, color4, int.Parse(angleLabel.Text));
+                        var linearGradientBrush2 = new LinearGradientBrush(underMirrorRect1, color3, color4, int.Parse(angleLabel.Text));
                         // The second half runs back from color4 to color3, so the halves mirror.
-                        var linearGradientBrush3 = new LinearGradientBrush(zero2, color4, color3, int.Parse(angleLabel.Text));
+                        var linearGradientBrush3 = new LinearGradientBrush(underMirrorRect2, color4, color3, int.Parse(angleLabel.Text));
 
                         if (tapeData.underGradeType == 2) {
-                            graphics.FillRectangle(linearGradientBrush2, zero1);
-                            graphics.FillRectangle(linearGradientBrush3, zero2);
+                            graphics.FillRectangle(linearGradientBrush2, underMirrorRect1);
+                            graphics.FillRectangle(linearGradientBrush3, underMirrorRect2);
                         } else {
-                            graphics.FillRectangle(linearGradientBrush1, rectF4);
+                            graphics.FillRectangle(linearGradientBrush1, underRect);
                         }
                     }
 
                     if (tapeData.underGradeType == 1) {
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
-                        graphicsPath.AddRectangle(rectF4);
+                        graphicsPath.AddRectangle(underRect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rectF4);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, underRect);
                         pathGradientBrush.CenterColor = color3;
                         pathGradientBrush.SurroundColors = new[] {
                             color4
                         };
-                        var brush = pathGradientBrush;
-                        graphics.FillRectangle(brush, rectF4);
+                        graphics.FillRectangle(pathGradientBrush, underRect);
                         graphicsPath.Dispose();
                     }
 
@@ -268,256 +265,250 @@ namespace Tape {
 
                     // Same band choice as above: half by default, and the last checked of half,
                     // one, two wins.
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
                     }
 
                     // The upper band is solid, and the lower band is tiled with the pattern at
                     // underPattSize and underPattRotate.
-                    graphics.FillRectangle(brush2, rectF3);
+                    graphics.FillRectangle(overColorBrush, overRect);
                     textureBrush1 = new TextureBrush(patternImgBox.BackgroundImage, WrapMode.Tile) {
                         Transform = new Matrix(tapeData.underPattSize, 0f, 0f, tapeData.underPattSize, 0.0f, 0.0f)
                     };
 
                     textureBrush1.RotateTransform(tapeData.underPattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF4);
+                    graphics.FillRectangle(textureBrush1, underRect);
                     break;
                 case 7:
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
-                    // rectF5 and rectF6 are the left and right quarters used by the mirrored
-                    // gradient when no checkbox is set.
-                    var rectF5 = new RectangleF(0f, 0f, length / 2f, width / 2f);
-                    var rectF6 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
+                    // mirrorRect1 and mirrorRect2 are the left and right quarters used by the
+                    // mirrored gradient when no checkbox is set.
+                    var mirrorRect1 = new RectangleF(0f, 0f, length / 2f, width / 2f);
+                    var mirrorRect2 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     // The lower band is filled solid before and after the upper gradient is drawn.
-                    graphics.FillRectangle(brush3, rectF4);
+                    graphics.FillRectangle(underColorBrush, underRect);
 
                     if (tapeData.gradeType == 0 || tapeData.gradeType == 2) {
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF3, color1, color2, int.Parse(angleLabel.Text));
-                        var linearGradientBrush2 = new LinearGradientBrush(rectF5, color1, color2, int.Parse(angleLabel.Text));
-                        var linearGradientBrush3 = new LinearGradientBrush(rectF6, color2, color1, int.Parse(angleLabel.Text));
+                        var linearGradientBrush1 = new LinearGradientBrush(overRect, color1, color2, int.Parse(angleLabel.Text));
+                        var linearGradientBrush2 = new LinearGradientBrush(mirrorRect1, color1, color2, int.Parse(angleLabel.Text));
+                        var linearGradientBrush3 = new LinearGradientBrush(mirrorRect2, color2, color1, int.Parse(angleLabel.Text));
 
                         if (tapeData.gradeType == 2) {
-                            graphics.FillRectangle(linearGradientBrush2, rectF5);
-                            graphics.FillRectangle(linearGradientBrush3, rectF6);
+                            graphics.FillRectangle(linearGradientBrush2, mirrorRect1);
+                            graphics.FillRectangle(linearGradientBrush3, mirrorRect2);
                         } else {
-                            graphics.FillRectangle(linearGradientBrush1, rectF3);
+                            graphics.FillRectangle(linearGradientBrush1, overRect);
                         }
                     }
 
                     if (tapeData.gradeType == 1) {
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
-                        graphicsPath.AddRectangle(rectF3);
+                        graphicsPath.AddRectangle(overRect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rectF3);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, overRect);
                         pathGradientBrush.CenterColor = color1;
                         pathGradientBrush.SurroundColors = new[] {
                             color2
                         };
-                        var brush = pathGradientBrush;
-                        graphics.FillRectangle(brush, rectF3);
+                        graphics.FillRectangle(pathGradientBrush, overRect);
                         graphicsPath.Dispose();
                     }
 
-                    graphics.FillRectangle(brush3, rectF4);
+                    graphics.FillRectangle(underColorBrush, underRect);
                     break;
                 case 8:
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
-                    rectF5 = new RectangleF(0f, 0f, length / 2f, width / 2f);
-                    rectF6 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
+                    mirrorRect1 = new RectangleF(0f, 0f, length / 2f, width / 2f);
+                    mirrorRect2 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (tapeData.gradeType == 0 || tapeData.gradeType == 2) {
                         // Here the angle comes from tapeData.gradeAngle rather than angleLabel.
                         // The 90 and 270 split checks below still read the label.
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF3, color1, color2, tapeData.gradeAngle);
-                        var linearGradientBrush2 = new LinearGradientBrush(rectF5, color1, color2, tapeData.gradeAngle);
-                        var linearGradientBrush3 = new LinearGradientBrush(rectF6, color2, color1, tapeData.gradeAngle);
+                        var linearGradientBrush1 = new LinearGradientBrush(overRect, color1, color2, tapeData.gradeAngle);
+                        var linearGradientBrush2 = new LinearGradientBrush(mirrorRect1, color1, color2, tapeData.gradeAngle);
+                        var linearGradientBrush3 = new LinearGradientBrush(mirrorRect2, color2, color1, tapeData.gradeAngle);
 
                         if (tapeData.gradeType == 2) {
-                            graphics.FillRectangle(linearGradientBrush2, rectF5);
-                            graphics.FillRectangle(linearGradientBrush3, rectF6);
+                            graphics.FillRectangle(linearGradientBrush2, mirrorRect1);
+                            graphics.FillRectangle(linearGradientBrush3, mirrorRect2);
                         } else {
-                            graphics.FillRectangle(linearGradientBrush1, rectF3);
+                            graphics.FillRectangle(linearGradientBrush1, overRect);
                         }
                     }
 
                     if (tapeData.gradeType == 1) {
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
-                        graphicsPath.AddRectangle(rectF3);
+                        graphicsPath.AddRectangle(overRect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rectF3);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, overRect);
                         pathGradientBrush.CenterColor = color1;
                         pathGradientBrush.SurroundColors = new[] {
                             color2
                         };
-                        var brush = pathGradientBrush;
                         // The radial fill covers the whole tape, not only the upper band. The
                         // lower band is painted over it next.
-                        graphics.FillRectangle(brush, 0.0f, 0.0f, length, width);
+                        graphics.FillRectangle(pathGradientBrush, 0.0f, 0.0f, length, width);
                         graphicsPath.Dispose();
                     }
 
                     // The halves are recomputed for the lower band, because the lower gradient in
                     // this case has its own mirrored split.
-                    rectF5 = new RectangleF(0f, width / 2f, length / 2f, width / 2f);
-                    rectF6 = new RectangleF(length / 2f, width / 2f, length / 2f, width / 2f);
+                    mirrorRect1 = new RectangleF(0f, width / 2f, length / 2f, width / 2f);
+                    mirrorRect2 = new RectangleF(length / 2f, width / 2f, length / 2f, width / 2f);
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
-                        rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        rectF6 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
+                        mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        mirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            rectF6 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
-                        rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        rectF6 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
+                        mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        mirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            rectF6 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
-                        rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        rectF6 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
+                        mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        mirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            rectF6 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (tapeData.underGradeType == 0 || tapeData.underGradeType == 2) {
                         // The lower band uses underGradeAngle and color3 and color4, so the two
                         // bands' gradients are set independently.
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF4, color3, color4, tapeData.underGradeAngle);
-                        var linearGradientBrush2 = new LinearGradientBrush(rectF5, color3, color4, tapeData.underGradeAngle);
-                        var linearGradientBrush3 = new LinearGradientBrush(rectF6, color4, color3, tapeData.underGradeAngle);
+                        var linearGradientBrush1 = new LinearGradientBrush(underRect, color3, color4, tapeData.underGradeAngle);
+                        var linearGradientBrush2 = new LinearGradientBrush(mirrorRect1, color3, color4, tapeData.underGradeAngle);
+                        var linearGradientBrush3 = new LinearGradientBrush(mirrorRect2, color4, color3, tapeData.underGradeAngle);
 
                         if (tapeData.underGradeType == 2) {
-                            graphics.FillRectangle(linearGradientBrush2, rectF5);
-                            graphics.FillRectangle(linearGradientBrush3, rectF6);
+                            graphics.FillRectangle(linearGradientBrush2, mirrorRect1);
+                            graphics.FillRectangle(linearGradientBrush3, mirrorRect2);
                         } else {
-                            graphics.FillRectangle(linearGradientBrush1, rectF4);
+                            graphics.FillRectangle(linearGradientBrush1, underRect);
                         }
                     }
 
                     if (tapeData.underGradeType == 1) {
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
-                        graphicsPath.AddRectangle(rectF4);
+                        graphicsPath.AddRectangle(underRect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rectF4);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, underRect);
                         pathGradientBrush.CenterColor = color3;
                         pathGradientBrush.SurroundColors = new[] {
                             color4
                         };
-                        var brush = pathGradientBrush;
-                        graphics.FillRectangle(brush, rectF4);
+                        graphics.FillRectangle(pathGradientBrush, underRect);
                         graphicsPath.Dispose();
                     }
 
@@ -527,75 +518,73 @@ namespace Tape {
                         patternImgBox.BackgroundImage = backupPattBox.BackgroundImage;
                     }
 
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
-                    rectF5 = new RectangleF(0f, 0f, length / 2f, width / 2f);
-                    rectF6 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
+                    mirrorRect1 = new RectangleF(0f, 0f, length / 2f, width / 2f);
+                    mirrorRect2 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
-                        rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
-                        rectF6 = new RectangleF(rectF3.Width / 2f, rectF3.Y, rectF3.Width / 2f, rectF3.Height);
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
+                        mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width / 2f, overRect.Height);
+                        mirrorRect2 = new RectangleF(overRect.Width / 2f, overRect.Y, overRect.Width / 2f, overRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF3.X, rectF3.Y, rectF3.Width, rectF3.Height / 2f);
-                            rectF6 = new RectangleF(rectF3.X, rectF3.Y + rectF3.Height / 2f, rectF3.Width, rectF3.Height / 2f);
+                            mirrorRect1 = new RectangleF(overRect.X, overRect.Y, overRect.Width, overRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(overRect.X, overRect.Y + overRect.Height / 2f, overRect.Width, overRect.Height / 2f);
                         }
                     }
 
                     // The upper band takes the gradient, and the lower band takes the pattern at
                     // underPattSize and underPattRotate.
                     if (tapeData.gradeType == 0 || tapeData.gradeType == 2) {
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF3, color1, color2, int.Parse(angleLabel.Text));
-                        var linearGradientBrush2 = new LinearGradientBrush(rectF5, color1, color2, int.Parse(angleLabel.Text));
-                        var linearGradientBrush3 = new LinearGradientBrush(rectF6, color2, color1, int.Parse(angleLabel.Text));
+                        var linearGradientBrush1 = new LinearGradientBrush(overRect, color1, color2, int.Parse(angleLabel.Text));
+                        var linearGradientBrush2 = new LinearGradientBrush(mirrorRect1, color1, color2, int.Parse(angleLabel.Text));
+                        var linearGradientBrush3 = new LinearGradientBrush(mirrorRect2, color2, color1, int.Parse(angleLabel.Text));
 
                         if (tapeData.gradeType == 2) {
-                            graphics.FillRectangle(linearGradientBrush2, rectF5);
-                            graphics.FillRectangle(linearGradientBrush3, rectF6);
+                            graphics.FillRectangle(linearGradientBrush2, mirrorRect1);
+                            graphics.FillRectangle(linearGradientBrush3, mirrorRect2);
                         } else {
-                            graphics.FillRectangle(linearGradientBrush1, rectF3);
+                            graphics.FillRectangle(linearGradientBrush1, overRect);
                         }
                     }
 
                     if (tapeData.gradeType == 1) {
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
-                        graphicsPath.AddRectangle(rectF3);
+                        graphicsPath.AddRectangle(overRect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rectF3);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, overRect);
                         pathGradientBrush.CenterColor = color1;
                         pathGradientBrush.SurroundColors = new[] {
                             color2
                         };
-                        var brush = pathGradientBrush;
-                        graphics.FillRectangle(brush, rectF3);
+                        graphics.FillRectangle(pathGradientBrush, overRect);
                         graphicsPath.Dispose();
                     }
 
@@ -604,142 +593,140 @@ namespace Tape {
                     };
 
                     textureBrush1.RotateTransform(tapeData.underPattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF4);
+                    graphics.FillRectangle(textureBrush1, underRect);
                     break;
                 case 10:
                     if (OVPattEdit) {
                         patternImgBox.BackgroundImage = backupPattBox.Image;
                     }
 
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
                     }
 
-                    // The lower band is solid brush3. The upper band is tiled with the upper
-                    // pattern at pattSize and pattRotate.
-                    graphics.FillRectangle(brush3, rectF4);
+                    // The lower band is solid underColorBrush. The upper band is tiled with the
+                    // upper pattern at pattSize and pattRotate.
+                    graphics.FillRectangle(underColorBrush, underRect);
                     textureBrush1 = new TextureBrush(patternImgBox.BackgroundImage, WrapMode.Tile) {
                         Transform = new Matrix(tapeData.pattSize, 0f, 0f, tapeData.pattSize, 0f, 0f)
                     };
 
                     textureBrush1.RotateTransform(tapeData.pattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF3);
+                    graphics.FillRectangle(textureBrush1, overRect);
                     break;
                 case 11:
                     if (OVPattEdit) {
                         patternImgBox.BackgroundImage = backupPattBox.Image;
                     }
 
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
-                    rectF5 = new RectangleF(0f, 0f, length / 2f, width / 2f);
-                    rectF6 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
+                    mirrorRect1 = new RectangleF(0f, 0f, length / 2f, width / 2f);
+                    mirrorRect2 = new RectangleF(length / 2f, 0.0f, length / 2f, width / 2f);
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
-                        rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        rectF6 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
+                        mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        mirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            rectF6 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
-                        rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        rectF6 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
+                        mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        mirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            rectF6 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
-                        rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
-                        rectF6 = new RectangleF(rectF4.Width / 2f, rectF4.Y, rectF4.Width / 2f, rectF4.Height);
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
+                        mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width / 2f, underRect.Height);
+                        mirrorRect2 = new RectangleF(underRect.Width / 2f, underRect.Y, underRect.Width / 2f, underRect.Height);
 
                         if (angleLabel.Text == "90" || angleLabel.Text == "270") {
-                            rectF5 = new RectangleF(rectF4.X, rectF4.Y, rectF4.Width, rectF4.Height / 2f);
-                            rectF6 = new RectangleF(rectF4.X, rectF4.Y + rectF4.Height / 2f, rectF4.Width, rectF4.Height / 2f);
+                            mirrorRect1 = new RectangleF(underRect.X, underRect.Y, underRect.Width, underRect.Height / 2f);
+                            mirrorRect2 = new RectangleF(underRect.X, underRect.Y + underRect.Height / 2f, underRect.Width, underRect.Height / 2f);
                         }
                     }
 
                     if (tapeData.underGradeType == 0 || tapeData.underGradeType == 2) {
-                        var linearGradientBrush1 = new LinearGradientBrush(rectF4, color3, color4, int.Parse(angleLabel.Text));
-                        var linearGradientBrush2 = new LinearGradientBrush(rectF5, color3, color4, int.Parse(angleLabel.Text));
-                        var linearGradientBrush3 = new LinearGradientBrush(rectF6, color4, color3, int.Parse(angleLabel.Text));
+                        var linearGradientBrush1 = new LinearGradientBrush(underRect, color3, color4, int.Parse(angleLabel.Text));
+                        var linearGradientBrush2 = new LinearGradientBrush(mirrorRect1, color3, color4, int.Parse(angleLabel.Text));
+                        var linearGradientBrush3 = new LinearGradientBrush(mirrorRect2, color4, color3, int.Parse(angleLabel.Text));
 
                         if (tapeData.underGradeType == 2) {
-                            graphics.FillRectangle(linearGradientBrush2, rectF5);
-                            graphics.FillRectangle(linearGradientBrush3, rectF6);
+                            graphics.FillRectangle(linearGradientBrush2, mirrorRect1);
+                            graphics.FillRectangle(linearGradientBrush3, mirrorRect2);
                         } else {
-                            graphics.FillRectangle(linearGradientBrush1, rectF4);
+                            graphics.FillRectangle(linearGradientBrush1, underRect);
                         }
                     }
 
                     if (tapeData.underGradeType == 1) {
-                        var num = int.Parse(gradetionPosLabel.Text);
+                        var position = int.Parse(gradetionPosLabel.Text);
                         var graphicsPath = new GraphicsPath();
-                        graphicsPath.AddRectangle(rectF4);
+                        graphicsPath.AddRectangle(underRect);
                         var pathGradientBrush = new PathGradientBrush(graphicsPath);
-                        var selectPosToPointF2 = SelectPosToPointF2(num, rectF4);
-                        pathGradientBrush.CenterPoint = selectPosToPointF2;
+                        pathGradientBrush.CenterPoint = SelectPosToPointF2(position, underRect);
                         pathGradientBrush.CenterColor = color3;
                         pathGradientBrush.SurroundColors = new[] {
                             color4
                         };
-                        var brush = pathGradientBrush;
-                        graphics.FillRectangle(brush, rectF4);
+                        graphics.FillRectangle(pathGradientBrush, underRect);
                         graphicsPath.Dispose();
                     }
 
-                    // The upper pattern is tiled on the upper band, rectF3, at pattSize and
+                    // The upper pattern is tiled on the upper band, overRect, at pattSize and
                     // pattRotate. The lower band keeps the gradient.
                     textureBrush1 = new TextureBrush(patternImgBox.BackgroundImage, WrapMode.Tile) {
                         Transform = new Matrix(tapeData.pattSize, 0f, 0f, tapeData.pattSize, 0f, 0f)
                     };
 
                     textureBrush1.RotateTransform(tapeData.pattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF3);
+                    graphics.FillRectangle(textureBrush1, overRect);
                     break;
                 case 12:
-                    rectF3 = halfOVRectF;
-                    rectF4 = halfUNRectF;
+                    overRect = halfOVRectF;
+                    underRect = halfUNRectF;
 
                     if (halfCheckBox.Checked) {
-                        rectF3 = halfOVRectF;
-                        rectF4 = halfUNRectF;
+                        overRect = halfOVRectF;
+                        underRect = halfUNRectF;
                     }
 
                     if (oneCheckBox.Checked) {
-                        rectF3 = thirdOVRectF;
-                        rectF4 = thirdUNRectF;
+                        overRect = thirdOVRectF;
+                        underRect = thirdUNRectF;
                     }
 
                     if (twoCheckBox.Checked) {
-                        rectF3 = thirdsOVRectF;
-                        rectF4 = thirdsUNRectF;
+                        overRect = thirdsOVRectF;
+                        underRect = thirdsUNRectF;
                     }
 
                     if (OVPattEdit) {
@@ -754,7 +741,7 @@ namespace Tape {
                     };
 
                     textureBrush1.RotateTransform(tapeData.pattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF3);
+                    graphics.FillRectangle(textureBrush1, overRect);
 
                     if (UNPattEdit) {
                         patternImgBox.BackgroundImage = backupPattBox.BackgroundImage;
@@ -765,15 +752,15 @@ namespace Tape {
                     };
 
                     textureBrush1.RotateTransform(tapeData.underPattRotate);
-                    graphics.FillRectangle(textureBrush1, rectF4);
+                    graphics.FillRectangle(textureBrush1, underRect);
                     break;
             }
 
             if (tapeData.lineEnabled) {
-                var color5 = Color.FromArgb(tapeData.lineColorPanel_R, tapeData.lineColorPanel_G, tapeData.lineColorPanel_B);
+                var lineColor = Color.FromArgb(tapeData.lineColorPanel_R, tapeData.lineColorPanel_G, tapeData.lineColorPanel_B);
                 // The pen is 0.5 mm wide and centred on each line, so half of it falls outside the
                 // bitmap at the top and left edges.
-                var pen = new Pen(color5, 0.5f);
+                var pen = new Pen(lineColor, 0.5f);
                 graphics.DrawLine(pen, 0.0f, 0.0f, 0.0f, tapeData.width);
                 graphics.DrawLine(pen, 0.0f, 0.0f, tapeData.length, 0.0f);
                 // The bottom line is drawn 0.25 mm above the edge, half the pen width, so the
@@ -787,9 +774,9 @@ namespace Tape {
                 // This assignment is replaced by the bitmap at the end of the method, so it only
                 // shows in between.
                 workPictureBox.Image = savePieceImgBox.BackgroundImage;
-                var brush4 = new SolidBrush(Color.FromArgb(tapeData.StrColorPanel_R, tapeData.StrColorPanel_G, tapeData.StrColorPanel_B));
-                var brush5 = new SolidBrush(Color.FromArgb(tapeData.StrShadowColorPanel_R, tapeData.StrShadowColorPanel_G, tapeData.StrShadowColorPanel_B));
-                var brush6 = new SolidBrush(Color.FromArgb(tapeData.StrFrameColorPanel_R, tapeData.StrFrameColorPanel_G, tapeData.StrFrameColorPanel_B));
+                var strBrush = new SolidBrush(Color.FromArgb(tapeData.StrColorPanel_R, tapeData.StrColorPanel_G, tapeData.StrColorPanel_B));
+                var shadowBrush = new SolidBrush(Color.FromArgb(tapeData.StrShadowColorPanel_R, tapeData.StrShadowColorPanel_G, tapeData.StrShadowColorPanel_B));
+                var frameBrush = new SolidBrush(Color.FromArgb(tapeData.StrFrameColorPanel_R, tapeData.StrFrameColorPanel_G, tapeData.StrFrameColorPanel_B));
                 // sizeF is measured in millimetres because of the page unit.
                 var sizeF = graphics.MeasureString(tapeData.Str, tapeData.StrFont);
 
@@ -801,25 +788,25 @@ namespace Tape {
                 // one is drawn over the one before.
                 if (tapeData.StrShadowEnabled) {
                     // The shadow is offset right and down by StrShadowDot millimetres.
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush5, tapeData.StrPointF.X + tapeData.StrShadowDot, tapeData.StrPointF.Y + tapeData.StrShadowDot, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, shadowBrush, tapeData.StrPointF.X + tapeData.StrShadowDot, tapeData.StrPointF.Y + tapeData.StrShadowDot, stringFormat);
                 }
 
                 if (tapeData.StrFrameEnabled) {
                     // Eight copies offset 0.3 mm in each direction, straight and diagonal, form
                     // the outline around the text.
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X - 0.3f, tapeData.StrPointF.Y, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X, tapeData.StrPointF.Y - 0.3f, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X + 0.3f, tapeData.StrPointF.Y, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X, tapeData.StrPointF.Y + 0.3f, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X + 0.3f, tapeData.StrPointF.Y + 0.3f, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X - 0.3f, tapeData.StrPointF.Y - 0.3f, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X + 0.3f, tapeData.StrPointF.Y - 0.3f, stringFormat);
-                    graphics.DrawString(tapeData.Str, tapeData.StrFont, brush6, tapeData.StrPointF.X - 0.3f, tapeData.StrPointF.Y + 0.3f, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X - 0.3f, tapeData.StrPointF.Y, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X, tapeData.StrPointF.Y - 0.3f, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X + 0.3f, tapeData.StrPointF.Y, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X, tapeData.StrPointF.Y + 0.3f, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X + 0.3f, tapeData.StrPointF.Y + 0.3f, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X - 0.3f, tapeData.StrPointF.Y - 0.3f, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X + 0.3f, tapeData.StrPointF.Y - 0.3f, stringFormat);
+                    graphics.DrawString(tapeData.Str, tapeData.StrFont, frameBrush, tapeData.StrPointF.X - 0.3f, tapeData.StrPointF.Y + 0.3f, stringFormat);
                 }
 
                 // This call passes no StringFormat. The others use Near line alignment, which is
                 // also the default, so all copies share the same origin.
-                graphics.DrawString(tapeData.Str, tapeData.StrFont, brush4, tapeData.StrPointF);
+                graphics.DrawString(tapeData.Str, tapeData.StrFont, strBrush, tapeData.StrPointF);
             } else {
                 strPictureBox.BackgroundImage = bitmap;
             }
@@ -828,9 +815,9 @@ namespace Tape {
             // use after this point, so only the Graphics is disposed here.
             workPictureBox.Image = bitmap;
             graphics.Dispose();
-            brush1.Dispose();
-            brush2.Dispose();
-            brush3.Dispose();
+            allColorBrush.Dispose();
+            overColorBrush.Dispose();
+            underColorBrush.Dispose();
         }
     }
 }
