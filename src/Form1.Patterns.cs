@@ -71,15 +71,9 @@ namespace Tape
             Pen Pn0 = new Pen(c1, 0.1f);
             SolidBrush br1 = new SolidBrush(c2);
             SolidBrush br0 = new SolidBrush(c1);
-            Bitmap bmpT = new Bitmap(this.patternImgBox.Width, this.patternImgBox.Height);
-            Graphics gT = Graphics.FromImage(bmpT);
-            gT.Clear(Color.Transparent);
-            this.patternImgBox.BackgroundImage = bmpT;
             // From here on, the box shows bmp, the box-sized bitmap. It stays the final result
             // only when no case matches pn.
             this.patternImgBox.BackgroundImage = bmp;
-            gT.Dispose();
-            bmpT.Dispose();
             Bitmap bmpBox = bmp;
 
             g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
@@ -391,7 +385,6 @@ namespace Tape
                 case 21:
                     bmp = new Bitmap(24, 24);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // This is the horizontal counterpart of case 20: row 17 in the left half and
@@ -744,7 +737,6 @@ namespace Tape
                     // 8 * 2 = 16, so the tile holds two 8-pixel cells per side.
                     bmp = new Bitmap(8 * 2, 8 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.FillRectangle(br1, 0, 0, 8, 8);
@@ -756,7 +748,6 @@ namespace Tape
                     // borders the next tile's column 0.
                     bmp = new Bitmap(6 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // pts1 is declared here and reused by cases 45, 55 and 58 through the shared
@@ -785,7 +776,6 @@ namespace Tape
                 case 43:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // Each quadrant has three 1-pixel strokes, alternating between vertical and
@@ -809,7 +799,6 @@ namespace Tape
                 case 44:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
 
@@ -843,7 +832,6 @@ namespace Tape
                 case 45:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // The central square is 6 * 2 = 12 pixels, spanning 6 to 17. The triangles and
@@ -896,7 +884,6 @@ namespace Tape
                     // 15 * 2 by 13 * 2 gives a 30x26 tile, so coordinates run up to 29 and 25.
                     bmp = new Bitmap(15 * 2, 13 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.FillRectangle(br1, 0, 0, 2, 2);
@@ -1003,7 +990,6 @@ namespace Tape
                     // 32 by 11 * 2 + 1 = 23 gives a 32x23 tile, with rows 0 to 22.
                     bmp = new Bitmap(32, 11 * 2 + 1);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.FillRectangle(br1, 4, 0, 8, 4);
@@ -1067,7 +1053,6 @@ namespace Tape
                 case 48:
                     bmp = new Bitmap(11 * 2, 11 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // Starting at x = -1, outside the tile, carries the stroke through column 0
@@ -1090,7 +1075,6 @@ namespace Tape
                 case 49:
                     bmp = new Bitmap(24, 24);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 2, 1, 10, 9);
@@ -1155,7 +1139,6 @@ namespace Tape
                 case 50:
                     bmp = new Bitmap(24, 24);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // Two crossing pairs of lines form bow ties in the left and right halves, with
@@ -1172,7 +1155,6 @@ namespace Tape
                     // meet the strokes of the tiles above and below.
                     bmp = new Bitmap(24, 23);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 0, 0, 1, 1);
@@ -1197,7 +1179,6 @@ namespace Tape
                 case 52:
                     bmp = new Bitmap(13 * 2, 13 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // 25 + 1 = 26 covers the whole 26x26 tile. c2 becomes the ground, and the
@@ -1227,7 +1208,6 @@ namespace Tape
                 case 53:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // Five circles of diameter 24 are centred at (12, 12) and at the four corners.
@@ -1242,7 +1222,6 @@ namespace Tape
                 case 54:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawEllipse(Pn1, 0, 0, 12 * 2, 12 * 2);
@@ -1268,7 +1247,6 @@ namespace Tape
                     // neighbours above and below.
                     bmp = new Bitmap(24, 20);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 1, 0, 1, 19);
@@ -1301,7 +1279,6 @@ namespace Tape
                     // 16 * 2 by 9 * 2 gives a 32x18 tile, the same size as in cases 65 and 66.
                     bmp = new Bitmap(16 * 2, 9 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 0, 1, 3, 0);
@@ -1325,7 +1302,6 @@ namespace Tape
                 case 57:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // GDI+ measures angles in degrees clockwise from the positive x-axis. A sweep
@@ -1340,7 +1316,6 @@ namespace Tape
                     // 9 * 2 by 12 * 2 gives an 18x24 tile.
                     bmp = new Bitmap(9 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     pts1 = new Point[3];
@@ -1394,7 +1369,6 @@ namespace Tape
                     // their first visible pixel falls on the edge.
                     bmp = new Bitmap(24, 14);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, -1, -1, 3, 6);
@@ -1423,7 +1397,6 @@ namespace Tape
                 case 60:
                     bmp = new Bitmap(24, 24);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 0, 11, 11, 0);
@@ -1438,7 +1411,6 @@ namespace Tape
                     // 24 + 1 = 25 rows. The verticals run to 23 + 1 = 24, the last row.
                     bmp = new Bitmap(24, 24 + 1);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 11, 0, 11, 23 + 1);
@@ -1454,7 +1426,6 @@ namespace Tape
                 case 62:
                     bmp = new Bitmap(24, 20);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 6, 0, 0, 4);
@@ -1479,7 +1450,6 @@ namespace Tape
                     // 16 - 2 = 14 rows, numbered 0 to 13.
                     bmp = new Bitmap(24, 16 - 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 1, 0, 4, 2);
@@ -1512,7 +1482,6 @@ namespace Tape
                 case 64:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // These are the corner and edge parts of the motif. Chamfered pieces at 0 to 7
@@ -1563,7 +1532,6 @@ namespace Tape
                 case 65:
                     bmp = new Bitmap(16 * 2, 9 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // The two full diagonals run corner to corner on the 32x18 tile. The other
@@ -1594,7 +1562,6 @@ namespace Tape
                 case 66:
                     bmp = new Bitmap(16 * 2, 9 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // The whole tile is filled with c2 first, so everything that follows is drawn
@@ -1665,7 +1632,6 @@ namespace Tape
                     // The tile is 24x30.
                     bmp = new Bitmap(24, 30);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.FillRectangle(br1, 11, 0, 3, 2);
@@ -1749,7 +1715,6 @@ namespace Tape
                     // The tile is 24x40.
                     bmp = new Bitmap(24, 40);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.FillRectangle(br1, 2, 2, 3, 2);
@@ -1819,7 +1784,6 @@ namespace Tape
                 case 69:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // The lower circles at x = -6 and 18 are 24 apart, so they are one circle
@@ -1834,7 +1798,6 @@ namespace Tape
                 case 70:
                     bmp = new Bitmap(24, 24);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // This uses the same layout with 17x11 ellipses. -8 and 16 are 24 apart and
@@ -1846,7 +1809,6 @@ namespace Tape
                 case 71:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // The second and third shapes join across the right/left seam into one
@@ -1878,7 +1840,6 @@ namespace Tape
                 case 72:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawRectangle(Pn1, 2, 2, 11 * 2, 11 * 2);
@@ -1889,7 +1850,6 @@ namespace Tape
                     // the last column, 7 * 2 - 1 - 5 = 8, and 2 * 9 = 18.
                     bmp = new Bitmap(7 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 6, 0, 6, 11);
@@ -1907,7 +1867,6 @@ namespace Tape
                 case 74:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 0, 0, 3, 0);
@@ -1959,7 +1918,6 @@ namespace Tape
                 case 75:
                     bmp = new Bitmap(12 * 2, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 0, 14, 0, 23);
@@ -2000,7 +1958,6 @@ namespace Tape
                     // the exact centre, where the vertical stroke sits.
                     bmp = new Bitmap(10 * 2 + 1, 11 * 2 + 1);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.FillRectangle(br1, 9, 2, 3, 9);
@@ -2030,7 +1987,6 @@ namespace Tape
                     // 12 * 2 - 1 = 23 columns by 24 rows.
                     bmp = new Bitmap(12 * 2 - 1, 12 * 2);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 8, 1, 9, 0);
@@ -2078,7 +2034,6 @@ namespace Tape
                     // 11 * 2 + 1 = 23 columns by 15 * 2 + 1 + 1 = 32 rows.
                     bmp = new Bitmap(11 * 2 + 1, 15 * 2 + 1 + 1);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
 
@@ -2143,7 +2098,6 @@ namespace Tape
                     // outline.
                     bmp = new Bitmap(36, 36);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     pts = new Point[4];
@@ -2270,7 +2224,6 @@ namespace Tape
                 case 80:
                     bmp = new Bitmap(24, 24);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     // Corner dots at 1 and 21, together with the short strokes reaching each tile
@@ -2314,7 +2267,6 @@ namespace Tape
                     // The tile is 32x50.
                     bmp = new Bitmap(32, 50);
                     this.patternImgBox.BackgroundImage = bmp;
-                    this.patternImgBox.BackgroundImage = patternImgBox.BackgroundImage;
                     g = Graphics.FromImage(this.patternImgBox.BackgroundImage);
                     g.Clear(this.patternColor1Panel.BackColor);
                     g.DrawLine(Pn1, 0, 0, 15, 0);
