@@ -141,9 +141,9 @@ namespace Tape {
                     // コロコロだ
                     for (float x = 5.0f; x < this.tapeSizeF.Width; x += tapeData.length - 0.5f) {     // テープ幅0.5mmづつオーバーラップ
                         if (x == 5) {
-                            dest.DrawImage(pictImage, (float)x, gapOfYpos);
+                            dest.DrawImage(pictImage, x, gapOfYpos);
                         } else {
-                            dest.DrawImage(pictImage, (float)x, gapOfYpos);
+                            dest.DrawImage(pictImage, x, gapOfYpos);
                         }
                     }
                     Bitmap bmp = new Bitmap(DrawShowBox.Image);
@@ -152,7 +152,7 @@ namespace Tape {
                     // the strip to 90 mm past it. With a 200 mm strip that is pixel columns 811 to
                     // 1160, limited to the rows of the clicked band.
                     for (int i = (int)((5.0f + this.tapeSizeF.Width + 1.0f) * 100 / 25.4f); i < (int)((5.0f + tapeSizeF.Width + 90.0f) * 100 / 25.4f); i++) {
-                        for (int j = (int)(e.Y); j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
+                        for (int j = e.Y; j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
                             // This guard keeps SetPixel inside the bitmap when the band reaches
                             // past the right or bottom edge.
                             if (i < this.DrawShowBox.Image.Width && j < bmp.Height)
@@ -198,7 +198,6 @@ namespace Tape {
                         // The colours are reversed for the second half, so the two halves mirror
                         // each other and meet in the same colour.
                         LinearGradientBrush brush1y = new LinearGradientBrush(underPatternRect, gradeCol2, gradeCol1, int.Parse(this.angleLabel.Text));
-                        Pen pen1 = new Pen(brush1);
                         if (tapeData.gradeType == 2) {
                             temp.FillRectangle(brush1x, overPatternRect);
                             temp.FillRectangle(brush1y, underPatternRect);
@@ -225,9 +224,9 @@ namespace Tape {
                     // length must exceed 0.1 mm.
                     for (float x = 5.0f; x < this.tapeSizeF.Width; x += tapeData.length - 0.1f) {     // テープ幅0.1mmづつオーバーラップ
                         if (x == 5) {
-                            dest.DrawImage(bmpTape, (float)x, gapOfYpos);
+                            dest.DrawImage(bmpTape, x, gapOfYpos);
                         } else {
-                            dest.DrawImage(bmpTape, (float)x, gapOfYpos);
+                            dest.DrawImage(bmpTape, x, gapOfYpos);
                         }
                     }
                     temp.Dispose();
@@ -237,7 +236,7 @@ namespace Tape {
                     // Unlike the lettering and plain cases, clearing here starts right at the
                     // strip end, with no 1 mm margin.
                     for (int i = (int)((5.0f + this.tapeSizeF.Width) * 100 / 25.4f); i < (int)((5.0f + tapeSizeF.Width + 90.0f) * 100 / 25.4f); i++) {
-                        for (int j = (int)(e.Y); j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
+                        for (int j = e.Y; j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
                             if (i < this.DrawShowBox.Image.Width && j < bmp_2.Height)
                                 bmp_2.SetPixel(i, j, Color.Transparent);
 
@@ -277,7 +276,6 @@ namespace Tape {
                         LinearGradientBrush brush1 = new LinearGradientBrush(underTapeRect, gradeCol3, gradeCol4, int.Parse(this.angleLabel.Text));
                         LinearGradientBrush brush1y = new LinearGradientBrush(overPatternRectF, gradeCol3, gradeCol4, int.Parse(this.angleLabel.Text));
                         LinearGradientBrush brush1x = new LinearGradientBrush(underPatternRectF, gradeCol4, gradeCol3, int.Parse(this.angleLabel.Text));
-                        Pen pen1 = new Pen(brush1);
                         if (tapeData.underGradeType == 2) {
                             temp2.FillRectangle(brush1y, overPatternRectF);
                             temp2.FillRectangle(brush1x, underPatternRectF);
@@ -299,9 +297,9 @@ namespace Tape {
 
                     for (float x = 5.0f; x < this.tapeSizeF.Width; x += tapeData.length - 0.1f) {     // テープ幅0.1mmづつオーバーラップ
                         if (x == 5) {
-                            dest.DrawImage(bmpTape2, (float)x, gapOfYpos);
+                            dest.DrawImage(bmpTape2, x, gapOfYpos);
                         } else {
-                            dest.DrawImage(bmpTape2, (float)x, gapOfYpos);
+                            dest.DrawImage(bmpTape2, x, gapOfYpos);
                         }
                     }
                     temp2.Dispose();
@@ -309,7 +307,7 @@ namespace Tape {
                     Bitmap bmp_3 = new Bitmap(DrawShowBox.Image);
                     bmp_3.SetResolution(100.0f, 100.0f);
                     for (int i = (int)((5.0f + this.tapeSizeF.Width) * 100 / 25.4f); i < (int)((5.0f + tapeSizeF.Width + 90.0f) * 100 / 25.4f); i++) {
-                        for (int j = (int)(e.Y); j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
+                        for (int j = e.Y; j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
                             if (i < this.DrawShowBox.Image.Width && j < bmp_3.Height)
                                 bmp_3.SetPixel(i, j, Color.Transparent);
                         }
@@ -341,16 +339,16 @@ namespace Tape {
                 tmp.SetResolution(100.0f, 100.0f);
                 for (float x = 5.0f; x < this.tapeSizeF.Width; x += tapeData.length - 0.5f) {     // テープ幅0.5mmづつオーバーラップ
                     if (x == 5) {
-                        dest.DrawImage(tmp, (float)x, gapOfYpos);
+                        dest.DrawImage(tmp, x, gapOfYpos);
                     } else {
-                        dest.DrawImage(tmp, (float)x, gapOfYpos);
+                        dest.DrawImage(tmp, x, gapOfYpos);
                     }
                 }
                  Bitmap bmp = new Bitmap(this.DrawShowBox.Image);
                 bmp.SetResolution(100.0f, 100.0f);
 
                 for (int i = (int)((5.0f + this.tapeSizeF.Width + 1.0f) * 100 / 25.4f); i < (int)((5.0f + tapeSizeF.Width + 90.0f) * 100 / 25.4f); i++) {
-                    for (int j = (int)(e.Y); j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
+                    for (int j = e.Y; j < (int)(e.Y + this.tapeSizeF.Height * 100 / 25.4f); j++) {
                         if (i < this.DrawShowBox.Image.Width && j < bmp.Height)
                             bmp.SetPixel(i, j, Color.Transparent);
                     }
