@@ -937,7 +937,7 @@ namespace Tape
 			this.C1C2ChengeButton.Size = new System.Drawing.Size(50, 24);
 			this.C1C2ChengeButton.TabIndex = 13;
 			this.C1C2ChengeButton.Text = "入替";
-			this.C1C2ChengeButton.Click += new System.EventHandler(this.ChengeButton_Click);
+			this.C1C2ChengeButton.Click += new System.EventHandler(this.C1C2ChengeButton_Click);
 			// 
 			// rightGradeButton
 			// 

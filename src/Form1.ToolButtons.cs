@@ -19,9 +19,9 @@ namespace Tape
 			this.tapeData.PicEnabled = true;
 			this.allRadioButton.Checked = true;
 			this.twotoneRadioButton.Checked = false;
-			this.pictureImgBox.BackColor = Color.FromArgb((int)this.tapeData.allFaceColorPanel_R, 
-				(int)this.tapeData.allFaceColorPanel_G,
-				(int)this.tapeData.allFaceColorPanel_B); 
+			this.pictureImgBox.BackColor = Color.FromArgb(this.tapeData.allFaceColorPanel_R, 
+				this.tapeData.allFaceColorPanel_G,
+				this.tapeData.allFaceColorPanel_B); 
 			// A paintSelect of 3 marks picture mode.
 			this.tapeData.paintSelect = 3;
 		}
@@ -55,7 +55,7 @@ namespace Tape
 			}
 		}
 
-		private void ChengeButton_Click(object sender, System.EventArgs e)
+		private void C1C2ChengeButton_Click(object sender, System.EventArgs e)
 		{
 			Color changeColor;
 
@@ -459,15 +459,15 @@ namespace Tape
 			graphics.PageUnit = GraphicsUnit.Millimeter;
 			graphics.PageScale = 1.0f;
 			Brush brushStr,brushShadow,brushFrame;
-			brushStr = new SolidBrush(Color.FromArgb((int)this.tapeData.StrColorPanel_R,
-				(int)this.tapeData.StrColorPanel_G,
-				(int)this.tapeData.StrColorPanel_B));
-			brushShadow = new SolidBrush(Color.FromArgb((int)this.tapeData.StrShadowColorPanel_R,
-				(int)this.tapeData.StrShadowColorPanel_G,
-				(int)this.tapeData.StrShadowColorPanel_B));
-			brushFrame = new SolidBrush(Color.FromArgb((int)this.tapeData.StrFrameColorPanel_R,
-				(int)this.tapeData.StrFrameColorPanel_G,
-				(int)this.tapeData.StrFrameColorPanel_B));
+			brushStr = new SolidBrush(Color.FromArgb(this.tapeData.StrColorPanel_R,
+				this.tapeData.StrColorPanel_G,
+				this.tapeData.StrColorPanel_B));
+			brushShadow = new SolidBrush(Color.FromArgb(this.tapeData.StrShadowColorPanel_R,
+				this.tapeData.StrShadowColorPanel_G,
+				this.tapeData.StrShadowColorPanel_B));
+			brushFrame = new SolidBrush(Color.FromArgb(this.tapeData.StrFrameColorPanel_R,
+				this.tapeData.StrFrameColorPanel_G,
+				this.tapeData.StrFrameColorPanel_B));
 
 			// StrSize is measured in millimetres too. The move buttons compare it against length
 			// and width to stop the text at the tape edge.
@@ -894,11 +894,11 @@ namespace Tape
 					this.patternImgBox.BackgroundImage.Height*3);
 				editPictureBox.BackgroundImage = newEdBt;
 				editPictureBox.Size = newEdBt.Size;
-				Graphics md = Graphics.FromImage(editPictureBox.BackgroundImage);
-				md.PageUnit = GraphicsUnit.Pixel;
-				md.PageScale = 1.0f;
-				md.DrawImage(this.patternImgBox.BackgroundImage, rectAfter, rectBefore, GraphicsUnit.Pixel);
-				md.Dispose();
+				Graphics viewGraphics = Graphics.FromImage(editPictureBox.BackgroundImage);
+				viewGraphics.PageUnit = GraphicsUnit.Pixel;
+				viewGraphics.PageScale = 1.0f;
+				viewGraphics.DrawImage(this.patternImgBox.BackgroundImage, rectAfter, rectBefore, GraphicsUnit.Pixel);
+				viewGraphics.Dispose();
 				this.startLinePointF = new PointF(0.0f, 0.0f);
 			}
 			// Faces 0 and 1 keep their backup in Image, and face 2 keeps it in BackgroundImage.
