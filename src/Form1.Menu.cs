@@ -40,8 +40,8 @@ namespace Tape
             PointF startPointF = new PointF(startLinePointF.X * 3, startLinePointF.Y * 3);
 
             //ペン設定
-            Pen p_w_k2 = new Pen(Color.Orange, 2);
-            Pen p_b_k1 = new Pen(Color.Black, 0.1f);
+            Pen rubberBandPen = new Pen(Color.Orange, 2);
+            Pen crosshairPen = new Pen(Color.Black, 0.1f);
 
             //マウス追従線作成と画像セット
             Bitmap productPB = new Bitmap(editPictureBox.BackgroundImage.Width - 1, editPictureBox.BackgroundImage.Height - 1);
@@ -58,18 +58,18 @@ namespace Tape
             productG.PageScale = 1.0f;
             // The crosshair spans the full background size, so it crosses the whole image at the
             // clamped cursor position.
-            productG.DrawLine(p_b_k1, 0, nowPointF.Y, editPictureBox.BackgroundImage.Width, nowPointF.Y);
-            productG.DrawLine(p_b_k1, nowPointF.X, 0, nowPointF.X, editPictureBox.BackgroundImage.Height);
+            productG.DrawLine(crosshairPen, 0, nowPointF.Y, editPictureBox.BackgroundImage.Width, nowPointF.Y);
+            productG.DrawLine(crosshairPen, nowPointF.X, 0, nowPointF.X, editPictureBox.BackgroundImage.Height);
             // The orange rubber-band line is drawn only while line mode is on and a start point
             // has been picked.
             if (lineWork && lineStart)
             {
-                productG.DrawLine(p_w_k2, startPointF, nowPointF);  //ライン
+                productG.DrawLine(rubberBandPen, startPointF, nowPointF);  //ライン
             }
             editPictureBox.Image = productPB;
             productG.Dispose();
-            p_w_k2.Dispose();
-            p_b_k1.Dispose();
+            rubberBandPen.Dispose();
+            crosshairPen.Dispose();
 
             //座標表示
             XPointLabel.Text = "横：" + e.X.ToString();
@@ -219,9 +219,6 @@ namespace Tape
         //画像開く
         private void 開くToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            //ブラシ設定
-            Brush productBrush = new SolidBrush(Color.White);
-
             //画像を読み込んで表示
             DialogResult dr = openFileDialog.ShowDialog();
 
@@ -275,8 +272,7 @@ namespace Tape
             {
                 //取消ボタンが押されたので、（なにもしない）
             }
-            // The brush is never used; the Graphics and the bitmap go too when nothing was shown.
-            productBrush.Dispose();
+            // The Graphics goes, and the bitmap too when nothing was shown.
             productGraph.Dispose();
             if (DrawShowBox.Image != productPB)
                 productPB.Dispose();
